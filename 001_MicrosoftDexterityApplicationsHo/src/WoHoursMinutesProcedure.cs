@@ -1,0 +1,179 @@
+using System;
+using System.Collections.Generic;
+using System.ComponentModel;
+using System.Diagnostics.CodeAnalysis;
+using System.Runtime.CompilerServices;
+using Microsoft.Dexterity.Applications;
+using Microsoft.Dexterity.Applications.DynamicsDictionary;
+using Microsoft.Dexterity.Bridge;
+using Microsoft.Dexterity.Shell;
+using SysFixup = System;
+
+namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
+{
+    public class WoHoursMinutesProcedure : Microsoft.Dexterity.Bridge.ProcedureBase
+    {
+        public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
+
+        private static WoHoursMinutesProcedure instance;
+        private System.Collections.Generic.Dictionary<string, string> userProperties;
+        private string documentation;
+
+        [field: SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+        public event InvokeEventHandler InvokeBeforeOriginal
+        {
+            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            add
+            {
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
+            }
+            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            remove
+            {
+                RemoveEventHandler(value);
+            }
+        }
+
+        [field: SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+        public event InvokeEventHandler InvokeAfterOriginal
+        {
+            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            add
+            {
+                AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
+            }
+            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            remove
+            {
+                RemoveEventHandler(value);
+            }
+        }
+
+        [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+        private WoHoursMinutesProcedure()
+        {
+        }
+
+        protected override Microsoft.Dexterity.Bridge.Script WrappedScript
+        {
+            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            get
+            {
+                return root.Dictionary.Procedures[@"WO_Hours_Minutes"];
+            }
+        }
+
+        [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+        [SysFixup.ComponentModel.EditorBrowsable(SysFixup.ComponentModel.EditorBrowsableState.Never)]
+        [SysFixup.CLSCompliant(false)]
+        public static WoHoursMinutesProcedure _Instance
+        {
+            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            get
+            {
+                if ((null == instance))
+                {
+                    instance = new WoHoursMinutesProcedure();
+                }
+                return instance;
+            }
+        }
+
+        [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+        public System.Collections.Generic.Dictionary<string, string> UserProperties
+        {
+            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            get
+            {
+                if ((null == (userProperties)))
+                {
+                    System.Collections.Generic.Dictionary<string, string> tmp1;
+                    tmp1 = new System.Collections.Generic.Dictionary<string, string>();
+                    userProperties = tmp1;
+                }
+                return userProperties;
+            }
+        }
+
+        [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+        public string Documentation
+        {
+            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            get
+            {
+                if ((null == (documentation)))
+                {
+                    documentation = "";
+                }
+                return documentation;
+            }
+        }
+
+        [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+        protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler)
+        {
+            InvokeEventHandler specificHandler = ((InvokeEventHandler)(handler));
+            specificHandler(this, new InvokeEventArgs(args));
+        }
+
+        [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+        public void Invoke(IvFinishedGoodsBomTable IvFinishedGoodsBom, IvProductionMstrTable IvProductionMstr, Microsoft.Dexterity.Bridge.FieldReadOnly<decimal> WoQty)
+        {
+            Microsoft.Dexterity.Bridge.Argument[] __arguments = new Microsoft.Dexterity.Bridge.Argument[3];
+            __arguments[0] = Microsoft.Dexterity.Bridge.Table.ToArgument(IvFinishedGoodsBom);
+            __arguments[1] = Microsoft.Dexterity.Bridge.Table.ToArgument(IvProductionMstr);
+            __arguments[2] = PrimitiveToArgument(WoQty);
+            this.WrappedScript.Invoke(__arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+        }
+
+        [SysFixup.ComponentModel.EditorBrowsable(SysFixup.ComponentModel.EditorBrowsableState.Never)]
+        public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
+        {
+            private IvFinishedGoodsBomTable _IvFinishedGoodsBom;
+            private IvProductionMstrTable _IvProductionMstr;
+            private decimal _WoQty;
+
+            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : 
+                    base(args)
+            {
+                _IvFinishedGoodsBom = IvFinishedGoodsBomTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[0].Value)));
+                _IvProductionMstr = IvProductionMstrTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[1].Value)));
+                _WoQty = ((decimal)(System.Convert.ChangeType(args[2].Value, typeof(decimal))));
+            }
+
+            [SysFixup.ComponentModel.DisplayName("inParam1")]
+            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            public virtual IvFinishedGoodsBomTable inParam1
+            {
+                [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+                get
+                {
+                    return _IvFinishedGoodsBom;
+                }
+            }
+
+            [SysFixup.ComponentModel.DisplayName("inoutParam2")]
+            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            public virtual IvProductionMstrTable inoutParam2
+            {
+                [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+                get
+                {
+                    return _IvProductionMstr;
+                }
+            }
+
+            [SysFixup.ComponentModel.DisplayName("inParam3")]
+            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            public virtual decimal inParam3
+            {
+                [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+                get
+                {
+                    return _WoQty;
+                }
+            }
+        }
+    }
+}

@@ -1,0 +1,6 @@
+namespace ComponentSerialLotSelect
+{
+    public static partial class EntityPropertyDescriptors
+    {
+    }
+}
