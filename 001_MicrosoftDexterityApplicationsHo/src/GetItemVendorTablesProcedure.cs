@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The name must match the dictionary procedure exactly. It is resolved on each
                 // access, not cached.
-                return global::HorizonsManufacturingSuite.root.Dictionary.Procedures["Get_ItemVendorTables"];
+                return global::root.Dictionary.Procedures["Get_ItemVendorTables"];
             }
         }
         

@@ -37,7 +37,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // The procedure name must match the dictionary entry exactly. It is looked up
                 // again each time the script is needed.
-                return global::HorizonsManufacturingSuite.root.Dictionary.Procedures["Post_AutoAllocate_Increase"];
+                return global::root.Dictionary.Procedures["Post_AutoAllocate_Increase"];
             }
         }
         

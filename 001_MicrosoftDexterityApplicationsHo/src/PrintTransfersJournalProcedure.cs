@@ -48,7 +48,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
                 // The procedure is looked up by name on every access. If the dictionary has no
                 // procedure with this exact name, the lookup fails when the wrapper is first used,
                 // not at compile time.
-                return global::HorizonsManufacturingSuite.root.Dictionary.Procedures["Print_Transfers_Journal"];
+                return global::root.Dictionary.Procedures["Print_Transfers_Journal"];
             }
         }
         

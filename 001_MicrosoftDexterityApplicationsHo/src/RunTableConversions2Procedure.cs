@@ -36,7 +36,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             get {
                 // Resolved by exact name on each access. The lookup fails at use if the dictionary
                 // does not contain this procedure.
-                return global::HorizonsManufacturingSuite.root.Dictionary.Procedures["Run_Table_Conversions_2"];
+                return global::root.Dictionary.Procedures["Run_Table_Conversions_2"];
             }
         }
         

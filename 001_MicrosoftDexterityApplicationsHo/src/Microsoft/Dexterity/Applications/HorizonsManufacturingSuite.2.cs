@@ -1,6 +1,5 @@
 namespace Microsoft.Dexterity.Applications {
     using Microsoft.Dexterity.Applications;
-    using Microsoft.Dexterity.Applications.Dynamics;
     using Microsoft.Dexterity.Applications.DynamicsDictionary;
     using Microsoft.Dexterity.Bridge;
     
