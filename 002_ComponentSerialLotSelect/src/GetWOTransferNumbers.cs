@@ -3,7 +3,6 @@ using System.Linq;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
 using IdeaBlade.Util;
-using Dynamics;
 
 namespace ComponentSerialLotSelect
 {

@@ -141,7 +141,7 @@ namespace ComponentSerialLotSelect.UserControls {
             
             this.mIV00102.ReplaceRange(GlobalPersistenceManager.mPersMgr_Global.GetEntities<IV00102>(rdbQuery));
             
-            this.mBOM50206UG.DisplayLayout.Bands[0].Columns["StartingLocation"].Style = ColumnStyle.DropDownList;
+            this.mBOM50206UG.DisplayLayout.Bands[0].Columns["StartingLocation"].Style = Infragistics.Win.UltraWinGrid.ColumnStyle.DropDownList;
             
             uddLocations.DataBind();
             this.mBOM50206UG.DisplayLayout.Bands[0].Columns["StartingLocation"].ValueList = uddLocations;

@@ -8,8 +8,6 @@ using IdeaBlade.Persistence;
 using DevExpress.XtraBars;
 
 using IdeaBlade.Util;
-using Dynamics;
-using Dynamics.Entities;
 using Infragistics.Win.UltraWinEditors;
 
 namespace ComponentSerialLotSelect.UserControls

@@ -1,0 +1,91 @@
+using System;
+using System.Windows.Forms;
+using IdeaBlade.Persistence;
+using IdeaBlade.Persistence.Rdb;
+using ComponentSerialLotSelect.UserControls;
+
+namespace ComponentSerialLotSelect
+{
+    /// <summary>
+    /// The selection form GPAddIn opens from Production Entry: the work order's components to transfer,
+    /// with the serial/lot selection of the current line, and its components to return, with the bin
+    /// return of the current untracked line.
+    /// </summary>
+    public partial class FormSerialLotSelect : Form
+    {
+        private BOM50200 mBOM50200;
+
+        public FormSerialLotSelect()
+        {
+            InitializeComponent();
+            new HidePartialRowHelper(ucLotAttributes.gridView1);
+            new HidePartialRowHelper(ucBinsReturns.gridView1);
+            // The work order is the one on Production Entry, which GPAddIn checked is not empty.
+            LoadWorkOrder(Microsoft.Dexterity.Applications.HorizonsManufacturingSuite.Forms.IvProductionEntry.ProductionEntry.DocumentNumber.Value);
+        }
+
+        /// <summary>
+        /// Loads the work order's header and hands its components to both grids.
+        /// </summary>
+        private void LoadWorkOrder(string workOrderNumber)
+        {
+            EntityList<BOM50200> mBOM50200s = new EntityList<BOM50200>();
+            RdbQuery BOM50200Q = new RdbQuery(typeof(BOM50200));
+            BOM50200Q.QueryStrategy = QueryStrategy.DataSourceOnly;
+            BOM50200Q.AddClause(BOM50200DataRow.DocnumbrEntityColumn, EntityQueryOp.EQ, workOrderNumber);
+            mBOM50200s.ReplaceRange(GlobalPersistenceManager.mPersMgr_Global.GetEntities<BOM50200>(BOM50200Q));
+            mBOM50200 = mBOM50200s[0];
+
+            lblWorkOrder.Text = "Work order: " + mBOM50200.Docnumbr + "  (" + mBOM50200.deriv_ProductionType + ")";
+            ucTransfer.LoadMainData(ComponentQuery(), mBOM50200.deriv_TransferTo);
+            ucReturns.LoadMainData(ComponentQuery());
+        }
+
+        private RdbQuery ComponentQuery()
+        {
+            RdbQuery BOM50206Q = new RdbQuery(typeof(BOM50206));
+            BOM50206Q.QueryStrategy = QueryStrategy.DataSourceOnly;
+            BOM50206Q.AddClause(BOM50206DataRow.DocnumbrEntityColumn, EntityQueryOp.EQ, mBOM50200.Docnumbr);
+            return BOM50206Q;
+        }
+
+        /// <summary>
+        /// The serial/lot selection follows the transfer grid's current line, at its starting location.
+        /// </summary>
+        private void ucTransfer_CurrentChanged(object sender, EventArgs e)
+        {
+            BOM50206 line = ucTransfer.mBOM50206BS.Current as BOM50206;
+            if (line == null)
+            {
+                return;
+            }
+            ucLotAttributes.LoadMainData(line.WorkOrderSequence, line.ComponentWIPSeq, line.Docnumbr, line.Cmptitnm,
+                line.Iprnt, line.StartingLocation, line.deriv_ItemTracking);
+        }
+
+        /// <summary>
+        /// The bin return follows the returns grid's current line when that item is not tracked.
+        /// </summary>
+        private void ucReturns_CurrentChanged(object sender, EventArgs e)
+        {
+            BOM50206 line = ucReturns.mBOM50206BS.Current as BOM50206;
+            ucBinsReturns.Visible = line != null && line.deriv_ItemTracking == BOM50206.ItemTracking.None;
+            if (ucBinsReturns.Visible)
+            {
+                ucBinsReturns.LoadMainData(line.Cmptitnm, line.Docnumbr, line.StartingLocation, line.WorkOrderSequence,
+                    line.ComponentWIPSeq, line.Iprnt, line.QTYTransferred);
+            }
+        }
+
+        private void btnFindWorkOrder_Click(object sender, EventArgs e)
+        {
+            using (UC_Find_WO findWorkOrder = new UC_Find_WO())
+            {
+                if (findWorkOrder.ShowDialog(this) == DialogResult.OK)
+                {
+                    LoadWorkOrder(findWorkOrder.FindReturnInfo.WorkOrderNumber);
+                }
+            }
+        }
+    }
+}
