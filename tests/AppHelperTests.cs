@@ -1,6 +1,4 @@
 using System;
-using System.Diagnostics;
-using System.IO;
 using ComponentSerialLotSelect;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
@@ -15,31 +13,12 @@ namespace Tests
     public class AppHelperTests
     {
         const string SoftwareKey = @"SOFTWARE\HORIZONS\SoftwareKey";
-        static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
-
-        static string Run(string file, string arguments)
-        {
-            var start = new ProcessStartInfo(file, arguments) { UseShellExecute = false, RedirectStandardOutput = true };
-            using (var process = Process.Start(start))
-            {
-                string output = process.StandardOutput.ReadToEnd().Trim();
-                process.WaitForExit();
-                Assert.True(process.ExitCode == 0, file + " " + arguments + " failed.");
-                return output;
-            }
-        }
-
-        static string Psql(string database, string sql) => Run("psql", "-X -A -t -q -v ON_ERROR_STOP=1 -d " + database + " -c \"" + sql + "\"");
 
         [Fact]
         public void ManagerReachesTheCompanyDatabaseOfTheRegistry()
         {
-            if (Psql("postgres", "SELECT 1 FROM pg_roles WHERE rolname = 'appuser'") == "")
-                Psql("postgres", "CREATE ROLE AppUser LOGIN PASSWORD '<password>'");
-            if (Psql("postgres", "SELECT 1 FROM pg_database WHERE datname = 'ahtest'") == "")
-                Run("sh", Root + "/stubs/SqlServer/create-company.sh AHTEST");
-            Psql("ahtest", "GRANT ALL ON ALL TABLES IN SCHEMA public TO AppUser; DELETE FROM BOM50200; " +
-                "INSERT INTO BOM50200 (DOCNUMBR, SEQNUMBR) VALUES ('WO-AH', 3)");
+            Database.CreateCompany("AHTEST");
+            Database.Psql("ahtest", "INSERT INTO BOM50200 (DOCNUMBR, SEQNUMBR) VALUES ('WO-AH', 3)");
             using (RegistryKey key = Registry.CurrentUser.CreateSubKey(SoftwareKey))
             {
                 key.SetValue("CompanyID", "AHTEST");

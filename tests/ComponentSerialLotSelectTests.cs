@@ -1,6 +1,4 @@
 using System;
-using System.Diagnostics;
-using System.IO;
 using System.Reflection;
 using ComponentSerialLotSelect;
 using IdeaBlade.Persistence;
@@ -16,15 +14,9 @@ namespace Tests.SerialLotSelect
     public class CompanyDatabase
     {
         public const string Name = "SLSTEST";
-        static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
-
         public CompanyDatabase()
         {
-            if (Psql("postgres", "SELECT 1 FROM pg_roles WHERE rolname = 'appuser'") == "")
-                Psql("postgres", "CREATE ROLE AppUser LOGIN PASSWORD '<password>'");
-            Psql("postgres", "DROP DATABASE IF EXISTS slstest WITH (FORCE)");
-            Run("sh", Root + "/stubs/SqlServer/create-company.sh " + Name, "");
-            Db("GRANT ALL ON ALL TABLES IN SCHEMA public TO AppUser");
+            Database.CreateCompany(Name);
             using (RegistryKey key = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\HORIZONS\SoftwareKey"))
             {
                 key.SetValue("CompanyID", Name);
@@ -37,23 +29,7 @@ namespace Tests.SerialLotSelect
 
         public static PersistenceManager Manager() => new PersistenceManager(true, Name);
 
-        public static string Db(string sql) => Psql("slstest", sql);
-
-        static string Psql(string database, string sql) => Run("psql", "-X -A -t -q -v ON_ERROR_STOP=1 -d " + database, sql);
-
-        static string Run(string file, string arguments, string input)
-        {
-            var start = new ProcessStartInfo(file, arguments) { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true };
-            using (var process = Process.Start(start))
-            {
-                process.StandardInput.Write(input);
-                process.StandardInput.Close();
-                string output = process.StandardOutput.ReadToEnd().Trim();
-                process.WaitForExit();
-                Assert.True(process.ExitCode == 0, file + " " + arguments + " failed: " + input);
-                return output;
-            }
-        }
+        public static string Db(string sql) => Database.Psql(Name, sql);
     }
 
     /// <summary>The registry and GenericCalls are process-wide, so these tests run apart from the parallel ones.</summary>

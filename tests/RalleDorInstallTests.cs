@@ -1,5 +1,4 @@
 using System;
-using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using RalleDor;
@@ -11,29 +10,11 @@ namespace Tests
     /// PostgreSQL, both already running; psql runs as the local superuser (root).</summary>
     public class RalleDorInstallTests
     {
-        static readonly string Root = Path.GetFullPath(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "../../../.."));
-
         public RalleDorInstallTests()
         {
-            if (Psql("postgres", "SELECT 1 FROM pg_roles WHERE rolname = 'gpinstaller'") == "")
-                Psql("postgres", "CREATE ROLE gpinstaller LOGIN SUPERUSER PASSWORD 'Install#1'");
+            if (Database.Psql("postgres", "SELECT 1 FROM pg_roles WHERE rolname = 'gpinstaller'") == "")
+                Database.Psql("postgres", "CREATE ROLE gpinstaller LOGIN SUPERUSER PASSWORD 'Install#1'");
         }
-
-        static string Run(string file, string arguments, string input)
-        {
-            var start = new ProcessStartInfo(file, arguments) { UseShellExecute = false, RedirectStandardInput = true, RedirectStandardOutput = true };
-            using (var process = Process.Start(start))
-            {
-                process.StandardInput.Write(input);
-                process.StandardInput.Close();
-                string output = process.StandardOutput.ReadToEnd().Trim();
-                process.WaitForExit();
-                Assert.True(process.ExitCode == 0, file + " " + arguments + " failed: " + input);
-                return output;
-            }
-        }
-
-        static string Psql(string database, string sql) => Run("psql", "-X -A -t -q -v ON_ERROR_STOP=1 -d " + database, sql);
 
         static string Install(string database)
         {
@@ -52,10 +33,10 @@ namespace Tests
         [Fact]
         public void InstallCreatesLoginRoleMembershipsAndGrantsAndRunsAgain()
         {
-            if (Psql("postgres", "SELECT 1 FROM pg_database WHERE datname = 'two'") == "")
-                Run("sh", Path.Combine(Root, "stubs/SqlServer/create-company.sh") + " TWO", "");
-            string roles = Psql("two", "SELECT string_agg(rolname, ',') FROM pg_roles WHERE rolname IN ('alvelio_user', 'alvelio_hqms')");
-            if (roles != "") Psql("two", $"DROP OWNED BY {roles}; DROP ROLE {roles}");
+            if (Database.Psql("postgres", "SELECT 1 FROM pg_database WHERE datname = 'two'") == "")
+                Database.Run("sh", Database.Root + "/stubs/SqlServer/create-company.sh TWO");
+            string roles = Database.Psql("two", "SELECT string_agg(rolname, ',') FROM pg_roles WHERE rolname IN ('alvelio_user', 'alvelio_hqms')");
+            if (roles != "") Database.Psql("two", $"DROP OWNED BY {roles}; DROP ROLE {roles}");
             string mainLog = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Main_Process_Log.log");
             string scriptLog = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Company_SQLScript.log");
             File.Delete(mainLog);
@@ -67,10 +48,10 @@ namespace Tests
             Assert.Contains("Setting GP table permissions...", first);
             Assert.EndsWith("Install completed successfully.", Install("TWO"));
 
-            Assert.Equal("true|false", Psql("two", "SELECT string_agg(rolcanlogin::text, '|' ORDER BY rolname DESC) FROM pg_roles WHERE rolname IN ('alvelio_user', 'alvelio_hqms')"));
-            Assert.Equal("alvelio_hqms,db_ddladmin", Psql("two", "SELECT string_agg(r.rolname, ',' ORDER BY r.rolname) FROM pg_auth_members m "
+            Assert.Equal("true|false", Database.Psql("two", "SELECT string_agg(rolcanlogin::text, '|' ORDER BY rolname DESC) FROM pg_roles WHERE rolname IN ('alvelio_user', 'alvelio_hqms')"));
+            Assert.Equal("alvelio_hqms,db_ddladmin", Database.Psql("two", "SELECT string_agg(r.rolname, ',' ORDER BY r.rolname) FROM pg_auth_members m "
                 + "JOIN pg_roles r ON r.oid = m.roleid JOIN pg_roles u ON u.oid = m.member WHERE u.rolname = 'alvelio_user'"));
-            var granted = Psql("two", "SELECT table_name || ' ' || string_agg(privilege_type, ',' ORDER BY privilege_type) FROM information_schema.role_table_grants "
+            var granted = Database.Psql("two", "SELECT table_name || ' ' || string_agg(privilege_type, ',' ORDER BY privilege_type) FROM information_schema.role_table_grants "
                 + "WHERE grantee = 'alvelio_hqms' GROUP BY table_name ORDER BY table_name").Split('\n');
             var expected = "bom50106 bom50131 bom50200 bom50201 bom50203 bom50204 bom50206 bom50218 bom50222 bom50226 bom50227 bom50255 bom50271 bom50272 bom50300 bom50303 bom50500 bom50511 iv00101 iv00102 iv00112 iv00200 iv00300 iv10200 iv40100 iv40700 iv40701 pm00200 pop10500 sy03900"
                 .Split(' ').Select(t => t + (t == "pm00200" || t == "pop10500" ? " SELECT" : " DELETE,INSERT,SELECT,UPDATE"));

@@ -69,6 +69,7 @@ namespace ComponentSerialLotSelect
             this.tabControl.Controls.Add(this.tabReturn);
             this.tabControl.Dock = System.Windows.Forms.DockStyle.Fill;
             this.tabControl.Name = "tabControl";
+            this.tabControl.SelectedIndexChanged += new System.EventHandler(this.tabControl_SelectedIndexChanged);
             // 
             // tabTransfer
             // 

@@ -39,6 +39,20 @@ namespace ComponentSerialLotSelect
             lblWorkOrder.Text = "Work order: " + mBOM50200.Docnumbr + "  (" + mBOM50200.deriv_ProductionType + ")";
             ucTransfer.LoadMainData(ComponentQuery(), mBOM50200.deriv_TransferTo);
             ucReturns.LoadMainData(ComponentQuery());
+            tabControl_SelectedIndexChanged(tabControl, EventArgs.Empty);
+        }
+
+        /// <summary>
+        /// Both grids show the same BOM50206 entities, and each marks the line it activates with its transfer type, so
+        /// the current line of the tab the user works in gets that tab's type back.
+        /// </summary>
+        private void tabControl_SelectedIndexChanged(object sender, EventArgs e)
+        {
+            BOM50206 line = (tabControl.SelectedTab == tabTransfer ? ucTransfer.mBOM50206BS : ucReturns.mBOM50206BS).Current as BOM50206;
+            if (line != null)
+            {
+                line.deriv_TransferType = tabControl.SelectedTab == tabTransfer ? TransferType.QtyToTransfer : TransferType.QtyToReturn;
+            }
         }
 
         private RdbQuery ComponentQuery()
@@ -69,8 +83,10 @@ namespace ComponentSerialLotSelect
         private void ucReturns_CurrentChanged(object sender, EventArgs e)
         {
             BOM50206 line = ucReturns.mBOM50206BS.Current as BOM50206;
-            ucBinsReturns.Visible = line != null && line.deriv_ItemTracking == BOM50206.ItemTracking.None;
-            if (ucBinsReturns.Visible)
+            // Visible reads false while the form or the Return tab is not shown, so the test is kept apart.
+            bool untracked = line != null && line.deriv_ItemTracking == BOM50206.ItemTracking.None;
+            ucBinsReturns.Visible = untracked;
+            if (untracked)
             {
                 ucBinsReturns.LoadMainData(line.Cmptitnm, line.Docnumbr, line.StartingLocation, line.WorkOrderSequence,
                     line.ComponentWIPSeq, line.Iprnt, line.QTYTransferred);
