@@ -132,7 +132,7 @@ namespace Tests
             string.Join(" ", columns.Select(c => grid[c, row].FormattedValue));
 
         [Fact]
-        public void CompanySwitchWritesTheRegistryAndConnects()
+        public void CompanySwitchWritesTheRegistryAndConnectsOrShowsTheConnectionMessage()
         {
             Registry.CurrentUser.DeleteSubKeyTree(SoftwareKey, false);
 
@@ -142,6 +142,16 @@ namespace Tests
                 Assert.Equal("GPTEST|Data Source=127.0.0.1,14330", key.GetValue("CompanyID") + "|" + key.GetValue("Instance"));
             var query = new RdbQuery(typeof(BOM50200));
             Assert.Equal("WO-1001", Assert.Single(GlobalPersistenceManager.mPersMgr_Global.GetEntities<BOM50200>(query)).Docnumbr);
+
+            Dynamics.Globals.IntercompanyId.Value = "NOSUCHCO";
+            try
+            {
+                Assert.StartsWith("Horizons SYVADEX Not Connected!", Gp(() => Dynamics.Forms.SwitchCompany.Close()));
+            }
+            finally
+            {
+                Dynamics.Globals.IntercompanyId.Value = GpHostFixture.Company;
+            }
         }
 
         [Fact]
