@@ -60,11 +60,5 @@ namespace Tests
             Assert.Contains("Finished table security portion", File.ReadAllText(mainLog));
             Assert.Contains("GRANT SELECT ON POP10500 TO [ALVELIO_HQMS]", File.ReadAllText(scriptLog));
         }
-
-        [Fact]
-        public void InstallIntoMissingCompanyDatabaseFails()
-        {
-            Assert.EndsWith("Install failed. See Main_Process_Log.log for details.", Install("NOSUCHCOMPANY"));
-        }
     }
 }

@@ -9,8 +9,8 @@ using System.Windows.Forms;
 namespace DevExpress.Utils
 {
     public enum DefaultBoolean { True, False, Default }
-    public enum EditorShowMode { Default, MouseDown, MouseUp, Click, MouseDownFocused }
-    public enum FormatType { None, Numeric, DateTime, Custom }
+    public enum EditorShowMode { MouseDown }
+    public enum FormatType { None, Numeric }
 
     public class FormatInfo
     {
@@ -20,8 +20,7 @@ namespace DevExpress.Utils
 
     public class KeyShortcut
     {
-        public KeyShortcut(Keys key) { Key = key; }
-        public Keys Key { get; }
+        public KeyShortcut(Keys key) { }
     }
 
     public class AppearanceOptions
@@ -62,7 +61,7 @@ namespace DevExpress.XtraBars
 
 namespace DevExpress.XtraEditors.Mask
 {
-    public enum MaskType { None, Numeric, DateTime, RegEx, Simple }
+    public enum MaskType { None, Numeric }
 
     public class MaskProperties
     {
@@ -76,12 +75,12 @@ namespace DevExpress.XtraEditors.Mask
 
 namespace DevExpress.XtraEditors.DXErrorProvider
 {
-    public enum ErrorType { None, Default, Information, Warning, Critical }
+    public enum ErrorType { Default, Critical }
 }
 
 namespace DevExpress.XtraEditors
 {
-    public enum ImageLocation { Default, TopCenter, TopLeft, TopRight, MiddleCenter, MiddleLeft, MiddleRight, BottomCenter, BottomLeft, BottomRight }
+    public enum ImageLocation { MiddleCenter }
 
     // The in-place editor a view has open: the value when it opened and the value typed so far.
     public class BaseEdit
@@ -96,13 +95,13 @@ namespace DevExpress.XtraEditors
 
 namespace DevExpress.XtraEditors.Controls
 {
-    public enum ButtonPredefines { Ellipsis, Close, OK, Delete, Glyph, Combo, DropDown }
-    public enum TextEditStyles { Standard, DisableTextEditor, HideTextEditor }
-    public enum FilterButtonShowMode { Default, SmartTag, Button }
+    public enum ButtonPredefines { Glyph, Combo }
+    public enum TextEditStyles { Standard, DisableTextEditor }
+    public enum FilterButtonShowMode { Button }
 
     public class EditorButton
     {
-        public EditorButton() : this(ButtonPredefines.Ellipsis) { }
+        public EditorButton() { }
         public EditorButton(ButtonPredefines kind) { Kind = kind; }
         public EditorButton(ButtonPredefines kind, string caption, int width, bool enabled, bool visible, bool isLeft, ImageLocation imageLocation,
             Image image, Utils.KeyShortcut shortcut, Utils.SerializableAppearanceObject appearance, string toolTip, object tag, object superTip, bool enableImageTransparency)

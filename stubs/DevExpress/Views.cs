@@ -24,13 +24,12 @@ using DevExpress.XtraGrid.Views.Grid.ViewInfo;
 
 namespace DevExpress.XtraGrid.Views.Base
 {
-    public enum ScrollVisibility { Never, Always, Auto }
-    public enum ShowButtonModeEnum { Default, ShowAlways, ShowForFocusedRow, ShowForFocusedCell, ShowOnlyInEditor }
+    public enum ScrollVisibility { Always }
+    public enum ShowButtonModeEnum { ShowAlways }
 
     public class CellValueChangedEventArgs : EventArgs
     {
-        public CellValueChangedEventArgs(int rowHandle, GridColumn column, object value) { RowHandle = rowHandle; Column = column; Value = value; }
-        public int RowHandle { get; }
+        public CellValueChangedEventArgs(GridColumn column, object value) { Column = column; Value = value; }
         public GridColumn Column { get; }
         public object Value { get; }
     }
@@ -39,9 +38,8 @@ namespace DevExpress.XtraGrid.Views.Base
 
     public class RowCellCustomDrawEventArgs : EventArgs
     {
-        public RowCellCustomDrawEventArgs(int rowHandle, GridColumn column) { RowHandle = rowHandle; Column = column; }
+        public RowCellCustomDrawEventArgs(int rowHandle) { RowHandle = rowHandle; }
         public int RowHandle { get; }
-        public GridColumn Column { get; }
         public bool Handled { get; set; }
     }
 
@@ -114,7 +112,7 @@ namespace DevExpress.XtraGrid.Views.Base
             if (item == null || p == null) return;
             Post(item, p, value);
             GridColumn col = Columns[fieldName];
-            if (col != null) CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(FocusedRowHandle, col, value));
+            if (col != null) CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(col, value));
         }
 
         public void SetColumnError(GridColumn column, string errorText) { SetColumnError(column, errorText, ErrorType.Default); }
@@ -130,7 +128,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void CloseEditor() { if (GridControl?.IsCurrentCellInEditMode == true) GridControl.EndEdit(); }
 
-        internal virtual RepositoryItem EditorFor(int rowHandle, GridColumn column) => column.ColumnEdit ?? PlainEdit;
+        internal virtual RepositoryItem EditorFor(GridColumn column) => column.ColumnEdit ?? PlainEdit;
 
         internal GridColumn ColumnAt(int x) => GridControl != null && x >= 0 && x < GridControl.Columns.Count ? GridControl.Columns[x].Tag as GridColumn : null;
 
@@ -242,7 +240,7 @@ namespace DevExpress.XtraGrid.Views.Base
             GridColumn col = ColumnAt(e.ColumnIndex);
             if (col == null || e.RowIndex < 0 || e.RowIndex >= items.Count) return;
             object value = Prop(col.FieldName)?.GetValue(items[e.RowIndex]);
-            e.Value = EditorFor(e.RowIndex, col).Format(value is DBNull ? null : value);
+            e.Value = EditorFor(col).Format(value is DBNull ? null : value);
             e.FormattingApplied = true;
         }
 
@@ -255,7 +253,7 @@ namespace DevExpress.XtraGrid.Views.Base
             get
             {
                 GridColumn col = FocusedColumn;
-                RepositoryItem item = col == null || FocusedRowHandle < 0 ? null : EditorFor(FocusedRowHandle, col);
+                RepositoryItem item = col == null || FocusedRowHandle < 0 ? null : EditorFor(col);
                 return item is RepositoryItemLookUpEdit ? typeof(DataGridViewComboBoxEditingControl) : IsButtons(item) ? typeof(ButtonsEditingControl) : typeof(DataGridViewTextBoxEditingControl);
             }
         }
@@ -263,7 +261,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void GridBeginEdit(DataGridViewCellCancelEventArgs e)
         {
             GridColumn col = ColumnAt(e.ColumnIndex);
-            editing = col == null || e.RowIndex >= items.Count ? null : EditorFor(e.RowIndex, col);
+            editing = col == null || e.RowIndex >= items.Count ? null : EditorFor(col);
             PropertyDescriptor p = Prop(col?.FieldName);
             if (editing == null || !col.OptionsColumn.AllowEdit || !col.OptionsColumn.AllowFocus
                 || !IsButtons(editing) && (col.OptionsColumn.ReadOnly || p == null || p.IsReadOnly))
@@ -334,7 +332,7 @@ namespace DevExpress.XtraGrid.Views.Base
             edited = false;
             GridColumn col = ColumnAt(x);
             PropertyDescriptor p = Prop(col?.FieldName);
-            RepositoryItem editor = editing ?? EditorFor(y, col);
+            RepositoryItem editor = editing ?? EditorFor(col);
             object item = items[y], current = p?.GetValue(item);
             if (!typed || p == null || !editor.TryParse(text, out object value) || Equals(ToType(value, p.PropertyType), current is DBNull ? null : current))
             {
@@ -350,7 +348,7 @@ namespace DevExpress.XtraGrid.Views.Base
                 return;
             }
             Post(item, p, args.Value);
-            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(y, col, args.Value));
+            CellValueChanged?.Invoke(this, new CellValueChangedEventArgs(col, args.Value));
         }
 
         void Post(object item, PropertyDescriptor p, object value)
@@ -373,8 +371,7 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class CustomRowCellEditEventArgs : EventArgs
     {
-        public CustomRowCellEditEventArgs(int rowHandle, GridColumn column, RepositoryItem repositoryItem) { RowHandle = rowHandle; Column = column; RepositoryItem = repositoryItem; }
-        public int RowHandle { get; }
+        public CustomRowCellEditEventArgs(GridColumn column, RepositoryItem repositoryItem) { Column = column; RepositoryItem = repositoryItem; }
         public GridColumn Column { get; }
         public RepositoryItem RepositoryItem { get; set; }
     }
@@ -454,18 +451,17 @@ namespace DevExpress.XtraGrid.Views.Grid
             return r.Height <= 0 ? RowVisibleState.Hidden : r.Bottom > grid.DataBottom ? RowVisibleState.Partially : RowVisibleState.Visible;
         }
 
-        internal override RepositoryItem EditorFor(int rowHandle, GridColumn column)
+        internal override RepositoryItem EditorFor(GridColumn column)
         {
-            var e = new CustomRowCellEditEventArgs(rowHandle, column, column.ColumnEdit ?? PlainEdit);
+            var e = new CustomRowCellEditEventArgs(column, column.ColumnEdit ?? PlainEdit);
             CustomRowCellEdit?.Invoke(this, e);
             return e.RepositoryItem ?? PlainEdit;
         }
 
         internal bool GridPainting(int row, int x)
         {
-            GridColumn col = ColumnAt(x);
-            if (row < 0 || col == null) return false;
-            var e = new RowCellCustomDrawEventArgs(row, col);
+            if (row < 0 || ColumnAt(x) == null) return false;
+            var e = new RowCellCustomDrawEventArgs(row);
             CustomDrawCell?.Invoke(this, e);
             return e.Handled;
         }
@@ -483,7 +479,7 @@ namespace DevExpress.XtraGrid.Views.Grid.ViewInfo
 
 namespace DevExpress.XtraGrid.Columns
 {
-    public enum FixedStyle { None, Left, Right }
+    public enum FixedStyle { Left, Right }
 
     public class OptionsColumn
     {

@@ -57,22 +57,21 @@ namespace Microsoft.Dexterity.Bridge
     public sealed class ApplicationDictionary
     {
         internal ApplicationDictionary() { }
-        public NamedCollection<Script> Procedures { get; } = new NamedCollection<Script>(n => new Script(n));
-        public NamedCollection<Script> Functions { get; } = new NamedCollection<Script>(n => new Script(n));
-        public NamedCollection<DictionaryForm> Forms { get; } = new NamedCollection<DictionaryForm>(n => new DictionaryForm(n));
-        public NamedCollection<Table> Tables { get; } = new NamedCollection<Table>(n => new Table(n));
+        public NamedCollection<Script> Procedures { get; } = new NamedCollection<Script>(n => new Script());
+        public NamedCollection<Script> Functions { get; } = new NamedCollection<Script>(n => new Script());
+        public NamedCollection<DictionaryForm> Forms { get; } = new NamedCollection<DictionaryForm>(n => new DictionaryForm());
+        public NamedCollection<Table> Tables { get; } = new NamedCollection<Table>(n => new Table());
         public NamedCollection<DictionaryField> Globals { get; } = new NamedCollection<DictionaryField>(n => new DictionaryField(n));
     }
 
     public sealed class DictionaryForm
     {
-        internal DictionaryForm(string name) { Name = name; }
-        public string Name { get; }
+        internal DictionaryForm() { }
         public bool IsOpen { get; private set; }
-        public NamedCollection<DictionaryWindow> Windows { get; } = new NamedCollection<DictionaryWindow>(n => new DictionaryWindow(n));
-        public NamedCollection<Script> Procedures { get; } = new NamedCollection<Script>(n => new Script(n));
-        public NamedCollection<Script> Functions { get; } = new NamedCollection<Script>(n => new Script(n));
-        public NamedCollection<Table> Tables { get; } = new NamedCollection<Table>(n => new Table(n));
+        public NamedCollection<DictionaryWindow> Windows { get; } = new NamedCollection<DictionaryWindow>(n => new DictionaryWindow());
+        public NamedCollection<Script> Procedures { get; } = new NamedCollection<Script>(n => new Script());
+        public NamedCollection<Script> Functions { get; } = new NamedCollection<Script>(n => new Script());
+        public NamedCollection<Table> Tables { get; } = new NamedCollection<Table>(n => new Table());
 
         public event EventHandler CloseAfterOriginal;
 
@@ -87,16 +86,14 @@ namespace Microsoft.Dexterity.Bridge
 
     public sealed class DictionaryWindow
     {
-        internal DictionaryWindow(string name) { Name = name; }
-        public string Name { get; }
+        internal DictionaryWindow() { }
         public NamedCollection<DictionaryField> Fields { get; } = new NamedCollection<DictionaryField>(n => new DictionaryField(n));
-        public NamedCollection<ScrollingWindow> ScrollingWindows { get; } = new NamedCollection<ScrollingWindow>(n => new ScrollingWindow(n));
+        public NamedCollection<ScrollingWindow> ScrollingWindows { get; } = new NamedCollection<ScrollingWindow>(n => new ScrollingWindow());
     }
 
     public sealed class ScrollingWindow
     {
-        internal ScrollingWindow(string name) { Name = name; }
-        public string Name { get; }
+        internal ScrollingWindow() { }
         public NamedCollection<DictionaryField> Fields { get; } = new NamedCollection<DictionaryField>(n => new DictionaryField(n));
         public bool IsChanged { get; set; }
 #pragma warning disable CS0067 // kept for handlers; GP raises them

@@ -84,9 +84,7 @@ namespace Microsoft.Dexterity.Bridge
 
         private readonly List<Registration> handlers = new List<Registration>();
 
-        internal Script(string name) { Name = name; }
-
-        public string Name { get; }
+        internal Script() { }
 
         /// <summary>The script's own code; null runs nothing.</summary>
         public Action<Argument[]> Original { get; set; }

@@ -4,9 +4,7 @@ namespace Microsoft.Dexterity.Bridge
 {
     public class Table
     {
-        internal Table(string name) { Name = name; }
-
-        public string Name { get; }
+        internal Table() { }
 
         public NamedCollection<DictionaryField> Fields { get; } = new NamedCollection<DictionaryField>(n => new DictionaryField(n));
 
@@ -14,7 +12,7 @@ namespace Microsoft.Dexterity.Bridge
 
         public Table Clone()
         {
-            Table copy = new Table(Name);
+            Table copy = new Table();
             foreach (System.Collections.Generic.KeyValuePair<string, DictionaryField> pair in Fields.Items) copy.Fields.Items.Add(pair.Key, pair.Value.Copy());
             return copy;
         }

@@ -111,8 +111,7 @@ namespace Microsoft.Dexterity.Applications.DynamicsDictionary
 
     public class NoteObjectCompositeWithFullEvents
     {
-        private readonly CompositeField field;
-        public NoteObjectCompositeWithFullEvents(CompositeField field) { this.field = field; }
+        public NoteObjectCompositeWithFullEvents(CompositeField field) { }
     }
 }
 

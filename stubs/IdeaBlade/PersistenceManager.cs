@@ -53,8 +53,8 @@ namespace IdeaBlade.Persistence
             string sql = "SELECT " + string.Join(", ", table.Columns.Cast<DataColumn>().Select(table.Source)) +
                 " FROM [" + table.Mapping.SourceTableName + "]" + (where == "" ? "" : " WHERE " + where);
             string key = sql + "\u0001" + string.Join("\u0001", parameters.Select(p => Convert.ToString(p.Value, CultureInfo.InvariantCulture)));
-            if (pQuery.Strategy == QueryStrategy.Normal && mQueriesRun.Contains(key))
-                return new EntityList<T>(table.Rows.Cast<T>().Where(e => e.RowState != DataRowState.Deleted && terms.All(t => t.Matches(e))));
+            IEnumerable<T> Known() => table.Rows.Cast<T>().Where(e => e.RowState != DataRowState.Deleted && terms.All(t => t.Matches(e)));
+            if (pQuery.Strategy == QueryStrategy.Normal && mQueriesRun.Contains(key)) return new EntityList<T>(Known());
 
             var rows = new List<T>();
             var byKey = new Dictionary<string, Entity>();
@@ -85,9 +85,7 @@ namespace IdeaBlade.Persistence
                 }
             });
             mQueriesRun.Add(key);
-            return new EntityList<T>(pQuery.Strategy == QueryStrategy.Normal
-                ? table.Rows.Cast<T>().Where(e => e.RowState != DataRowState.Deleted && terms.All(t => t.Matches(e)))
-                : rows);
+            return new EntityList<T>(pQuery.Strategy == QueryStrategy.Normal ? Known() : rows);
         }
 
         /// <summary>Writes every added, modified and deleted entity of this manager to the database.</summary>

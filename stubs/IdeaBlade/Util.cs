@@ -27,21 +27,13 @@ namespace IdeaBlade.Util
         public MaxTextLengthAttribute(int pMaxLength) { }
     }
 
-    /// <summary>A property path on an entity type: a root built from the type, and one step per Get(name).</summary>
+    /// <summary>The base of the generated property descriptors (a root per entity type, one step per Get(name)); nothing
+    /// reads a descriptor, so it holds nothing.</summary>
     public class AdaptedPropertyDescriptor
     {
-        protected AdaptedPropertyDescriptor() { }
+        protected AdaptedPropertyDescriptor(Type pComponentType) { }
 
-        protected AdaptedPropertyDescriptor(Type pComponentType) { ComponentType = pComponentType; }
-
-        public AdaptedPropertyDescriptor(AdaptedPropertyDescriptor pParentDescriptor, string pPropertyPath)
-        {
-            ComponentType = pParentDescriptor.ComponentType;
-            PropertyPath = pParentDescriptor.PropertyPath == null ? pPropertyPath : pParentDescriptor.PropertyPath + "." + pPropertyPath;
-        }
-
-        internal Type ComponentType { get; }
-        internal string PropertyPath { get; }
+        public AdaptedPropertyDescriptor(AdaptedPropertyDescriptor pParentDescriptor, string pPropertyPath) { }
 
         protected AdaptedPropertyDescriptor Get(string pPropertyName) { return new AdaptedPropertyDescriptor(this, pPropertyName); }
     }

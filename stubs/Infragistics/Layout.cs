@@ -11,9 +11,9 @@ using System.Windows.Forms;
 
 namespace Infragistics.Win.UltraWinGrid
 {
-    public enum ColumnStyle { Default, Edit, DropDown, DropDownList }
+    public enum ColumnStyle { Default, DropDownList }
 
-    public enum Activation { AllowEdit, ActivateOnly, NoEdit, Disabled }
+    public enum Activation { AllowEdit }
 
     public class UltraGridLayout
     {
@@ -22,14 +22,11 @@ namespace Infragistics.Win.UltraWinGrid
         public BandsCollection Bands { get; }
     }
 
-    public class BandsCollection : IEnumerable<UltraGridBand>
+    public class BandsCollection
     {
         readonly List<UltraGridBand> bands = new List<UltraGridBand>();
         internal BandsCollection(UltraGridLayout layout) { bands.Add(new UltraGridBand(layout)); }
         public UltraGridBand this[int index] => bands[index];
-        public int Count => bands.Count;
-        public IEnumerator<UltraGridBand> GetEnumerator() => bands.GetEnumerator();
-        IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
     }
 
     public class UltraGridBand
@@ -47,8 +44,6 @@ namespace Infragistics.Win.UltraWinGrid
         internal ColumnsCollection(UltraGridBand band) { this.band = band; }
 
         public UltraGridColumn this[string key] => Find(key) ?? throw new ArgumentException("Key not found: " + key, nameof(key));
-        public UltraGridColumn this[int index] => list[index];
-        public int Count => list.Count;
         public IEnumerator<UltraGridColumn> GetEnumerator() => list.GetEnumerator();
         IEnumerator IEnumerable.GetEnumerator() => GetEnumerator();
 
@@ -105,7 +100,6 @@ namespace Infragistics.Win.UltraWinGrid
         public ColumnStyle Style { get; set; }
         public UltraDropDown ValueList { get; set; }
         public bool UseEditorMaskSettings { get; set; }
-        public Activation CellActivation { get; set; }
 
         public bool Hidden
         {
@@ -147,7 +141,6 @@ namespace Infragistics.Win.UltraWinGrid
     public class UltraGridCell
     {
         EmbeddableEditorBase editor;
-        Activation? activation;
         internal UltraGridCell(UltraGridRow row, UltraGridColumn column) { Row = row; Column = column; }
 
         public UltraGridRow Row { get; }
@@ -162,18 +155,14 @@ namespace Infragistics.Win.UltraWinGrid
             set { editor = value; Grid?.InvalidateRow(Row); }
         }
 
-        public Activation Activation
-        {
-            get { return activation ?? Column.CellActivation; }
-            set { activation = value; Grid?.InvalidateRow(Row); }
-        }
+        public Activation Activation { get; set; }
 
         public void SelectAll() { Grid?.SelectEditorText(); }
 
         UltraGrid Grid => Row.Band.Layout.Grid;
         internal UltraDropDown List => ValueList ?? Column.ValueList;
         internal bool DropDownOnly => (Style == ColumnStyle.Default ? Column.Style : Style) == ColumnStyle.DropDownList;
-        internal bool Editable => !Column.Prop.IsReadOnly && Activation == Activation.AllowEdit;
+        internal bool Editable => !Column.Prop.IsReadOnly;
 
         internal string Text
         {
@@ -277,8 +266,7 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class CellEventArgs : EventArgs
     {
-        internal CellEventArgs(UltraGridCell cell) { Cell = cell; }
-        public UltraGridCell Cell { get; }
+        internal CellEventArgs() { }
     }
 
     public class BeforeCellUpdateEventArgs : CancelEventArgs
@@ -290,7 +278,6 @@ namespace Infragistics.Win.UltraWinGrid
 
     public class DoubleClickRowEventArgs : EventArgs
     {
-        internal DoubleClickRowEventArgs(UltraGridRow row) { Row = row; }
-        public UltraGridRow Row { get; }
+        internal DoubleClickRowEventArgs() { }
     }
 }

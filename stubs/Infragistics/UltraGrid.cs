@@ -230,8 +230,7 @@ namespace Infragistics.Win.UltraWinGrid
         {
             if (opening || sender != EditingControl) return;
             edited = true;
-            UltraGridCell cell = CellAt(CurrentCellAddress.X, CurrentCellAddress.Y);
-            if (cell != null) CellChange?.Invoke(this, new CellEventArgs(cell));
+            CellChange?.Invoke(this, new CellEventArgs());
         }
 
         // The commit: the typed text becomes the cell's new value; BeforeCellUpdate sees it while the cell still
@@ -262,14 +261,14 @@ namespace Infragistics.Win.UltraWinGrid
             }
             finally { updating = false; Invalidate(); }
             if (args.Cancel) return;
-            AfterCellUpdate?.Invoke(this, new CellEventArgs(cell));
+            AfterCellUpdate?.Invoke(this, new CellEventArgs());
             AfterRowUpdate?.Invoke(this, new RowEventArgs(cell.Row));
         }
 
         protected override void OnCellDoubleClick(DataGridViewCellEventArgs e)
         {
             base.OnCellDoubleClick(e);
-            if (e.RowIndex >= 0 && e.RowIndex < shown.Count) DoubleClickRow?.Invoke(this, new DoubleClickRowEventArgs(shown[e.RowIndex]));
+            if (e.RowIndex >= 0 && e.RowIndex < shown.Count) DoubleClickRow?.Invoke(this, new DoubleClickRowEventArgs());
         }
 
         // A text cell, or a drop-down of its value list's values for cells that have one.

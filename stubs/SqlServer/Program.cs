@@ -249,13 +249,12 @@ class Session
                 Array.Resize(ref magnitude, 16);
                 return new decimal(BitConverter.ToInt32(magnitude, 0), BitConverter.ToInt32(magnitude, 4), BitConverter.ToInt32(magnitude, 8), negative, scale);
             }
-            case 0x26: case 0x68: case 0x6D: case 0x6F:
+            case 0x26: case 0x68: case 0x6F:
             {
                 r.ReadByte();
                 int n = r.ReadByte();
                 if (n == 0) return null;
                 if (type == 0x68) return r.ReadByte() != 0;
-                if (type == 0x6D) return n == 4 ? r.ReadSingle() : r.ReadDouble();
                 if (type == 0x6F) return Base1900.AddDays(r.ReadInt32()).AddTicks((long)Math.Round(r.ReadUInt32() * (TimeSpan.TicksPerSecond / 300.0)));
                 return n == 1 ? (short)r.ReadByte() : n == 2 ? r.ReadInt16() : n == 4 ? r.ReadInt32() : (object)r.ReadInt64();
             }
@@ -335,7 +334,7 @@ class Session
 
     static string Quote(string name) => "\"" + name.ToLowerInvariant().Replace("\"", "\"\"") + "\"";
 
-    /// <summary>COLMETADATA, ROWs and DONE for one result set: strings as NVARCHAR, numbers as INTN / DECIMALN / FLTN,
+    /// <summary>COLMETADATA, ROWs and DONE for one result set: strings as NVARCHAR, numbers as INTN / DECIMALN,
     /// timestamps as DATETIMN, booleans as BITN; anything else as its text.</summary>
     void ResultSet(NpgsqlDataReader reader, byte done)
     {
@@ -371,8 +370,6 @@ class Session
         if (t == typeof(int)) return (0x26, 4, 0, 0);
         if (t == typeof(long)) return (0x26, 8, 0, 0);
         if (t == typeof(bool)) return (0x68, 1, 0, 0);
-        if (t == typeof(double)) return (0x6D, 8, 0, 0);
-        if (t == typeof(float)) return (0x6D, 4, 0, 0);
         if (t == typeof(DateTime)) return (0x6F, 8, 0, 0);
         if (t == typeof(decimal)) return (0x6A, 17, (byte)(size > 0 ? size : 38), (byte)scale);
         return (0xE7, t == typeof(string) && size > 0 && size <= 4000 ? size * 2 : 0xFFFF, 0, 0);
@@ -402,7 +399,6 @@ class Session
                 if (c.Length == 2) w.Write(Convert.ToInt16(v)); else if (c.Length == 4) w.Write(Convert.ToInt32(v)); else w.Write(Convert.ToInt64(v));
                 break;
             case 0x68: w.Write((bool)v); break;
-            case 0x6D: if (c.Length == 4) w.Write((float)v); else w.Write((double)v); break;
             case 0x6F:
                 var d = (DateTime)v;
                 w.Write((d.Date - Base1900).Days);
