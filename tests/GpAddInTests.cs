@@ -1,6 +1,5 @@
 using System;
 using System.Collections.Generic;
-using System.Data.SqlClient;
 using System.IO;
 using System.Linq;
 using System.Reflection;
@@ -8,7 +7,6 @@ using System.Windows.Forms;
 using ComponentSerialLotSelect;
 using IdeaBlade.Persistence.Rdb;
 using Microsoft.Dexterity.Applications;
-using Microsoft.Dexterity.Bridge;
 using Microsoft.Win32;
 using Xunit;
 
@@ -16,8 +14,7 @@ namespace Tests
 {
     /// <summary>GP's side, as examples/GpHost does it: company GPTEST (a fresh company database through the SQL Server
     /// stand-in, already running), IdeaBlade.ibconfig in GP's folder (the host program's, here the test runner's), the
-    /// add-in loaded and initialized once. GP's LotInsert, which would allocate the lot and record the work order's
-    /// selection, is emulated here.</summary>
+    /// add-in loaded and initialized once, and the example's GP scripts (LotInsert, the note window).</summary>
     public sealed class GpHostFixture : IDisposable
     {
         public const string Company = "GPTEST";
@@ -30,37 +27,12 @@ namespace Tests
             Database.CreateCompany(Company);
             Dynamics.Globals.IntercompanyId.Value = Company;
             new GPAddIn().Initialize();
-            root.Dictionary.Procedures["LotInsert"].Original = LotInsert;
+            GpScripts.Register();
         }
 
         public void Dispose()
         {
             if (copied) File.Delete(HostConfig);
-        }
-
-        static void LotInsert(Argument[] a)
-        {
-            using (var connection = new SqlConnection("Data Source=127.0.0.1,14330;Initial Catalog=" + Company + ";User Id=AppUser;Password=<password>"))
-            {
-                connection.Open();
-                foreach (string sql in new[] { "UPDATE IV00300 SET ATYALLOC = ATYALLOC + @qty WHERE ITEMNMBR = @item AND LOTNUMBR = @lot AND LOCNCODE = @loc AND QTYTYPE = 1",
-                    "INSERT INTO BOM50203 (DOCNUMBR, SEQNUMBR, Serial_Lot_Sequence, WIPSeq_QtyUM, IPRNT, ITEMNMBR, LOCNCODE, SerialLot_Number, DATERECD, DTSEQNUM, SERLTQTY) " +
-                    "SELECT @wo, 1, COALESCE(MAX(Serial_Lot_Sequence), 0) + 1, @seq, @fg, @item, @loc, @lot, @date, @dtseq, @qty FROM BOM50203" })
-                    using (var command = new SqlCommand(sql, connection))
-                    {
-                        command.Parameters.AddWithValue("@wo", a[0].Value);
-                        command.Parameters.AddWithValue("@item", a[1].Value);
-                        command.Parameters.AddWithValue("@lot", a[2].Value);
-                        command.Parameters.AddWithValue("@loc", a[3].Value);
-                        command.Parameters.AddWithValue("@fg", a[4].Value);
-                        command.Parameters.AddWithValue("@date", a[5].Value);
-                        command.Parameters.AddWithValue("@dtseq", a[6].Value);
-                        command.Parameters.AddWithValue("@seq", a[7].Value);
-                        command.Parameters.AddWithValue("@qty", a[8].Value);
-                        command.ExecuteNonQuery();
-                    }
-            }
-            a[10].Value = (short)0;
         }
     }
 
@@ -193,6 +165,24 @@ namespace Tests
             Assert.Equal("4.00 4.00000", Cells(lots, 0, "colQtySelected", "colQtyAllocated"));
             Assert.Equal("4.00000", Db("SELECT ATYALLOC FROM IV00300 WHERE LOTNUMBR = 'LOT-A'"));
             Assert.Equal("5.00000", Db("SELECT QTY_To_Transfer FROM BOM50272 WHERE CMPTITNM = 'CMP-RESIN'"));
+        }
+
+        [Fact]
+        public void NoteShowsTheSelectionsNoteAndClosingItFreesItsNoteForm()
+        {
+            GoTo("WO-1001");
+            Form.ucTransfer.mBOM50206UG.CurrentCell = Form.ucTransfer.mBOM50206UG["Cmptitnm", 1];
+            DataGridView lots = Form.ucLotAttributes.gridView1.GridControl;
+
+            for (int press = 0; press < 6; press++)
+            {
+                lots.CurrentCell = lots["colButtons", 1];
+                lots.BeginEdit(true);
+                Assert.Equal("", Gp(() => lots.EditingControl.Controls.OfType<Button>().Single(b => b.Text == "Note").PerformClick()));
+                Form note = Application.OpenForms.Cast<Form>().Single(f => f.Text == "HMS Serial/Lot note");
+                Assert.Equal("LOT-B: opened drum, use first.|Note ID: WO-1001", string.Join("|", note.Controls.Cast<Control>().Select(c => c.Text)));
+                note.Close();
+            }
         }
 
         [Fact]

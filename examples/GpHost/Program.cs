@@ -1,5 +1,6 @@
 // Does Dynamics GP's part for the ComponentSerialLotSelect add-in, on the GP stand-in: sets the company, loads the
-// add-in, switches company, fills Production Entry and presses its go-to, then runs until the selection form closes.
+// add-in and GP's own scripts (GpScripts: LotInsert and the note window), switches company, fills Production Entry and
+// presses its go-to, then runs until the selection form closes.
 // Usage: GpHost.exe <work order> <serial/lot true|false> [company ID, default TWO]
 using System;
 using System.Windows.Forms;
@@ -12,6 +13,7 @@ static class Program
     {
         Dynamics.Globals.IntercompanyId.Value = args.Length > 2 ? args[2] : "TWO";
         new ComponentSerialLotSelect.GPAddIn().Initialize();
+        GpScripts.Register();
         Dynamics.Forms.SwitchCompany.Close();
 
         var entry = HorizonsManufacturingSuite.Forms.IvProductionEntry.ProductionEntry;
