@@ -180,8 +180,8 @@ namespace Tests
                 lots.BeginEdit(true);
                 Assert.Equal("", Gp(() => lots.EditingControl.Controls.OfType<Button>().Single(b => b.Text == "Note").PerformClick()));
                 Form note = Application.OpenForms.Cast<Form>().Single(f => f.Text == "HMS Serial/Lot note");
-                Assert.Equal("LOT-B: opened drum, use first.|Note ID: WO-1001", string.Join("|", note.Controls.Cast<Control>().Select(c => c.Text)));
-                note.Close();
+                Assert.Equal("LOT-B: opened drum, use first.|HMS Serial/Lot note, Note ID: WO-1001|Close", string.Join("|", note.Controls.Cast<Control>().Select(c => c.Text)));
+                note.Controls.OfType<Button>().Single().PerformClick();
             }
         }
 

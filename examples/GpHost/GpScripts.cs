@@ -64,8 +64,9 @@ public static class GpScripts
     }
 
     /// <summary>The note form's window-pre script, which the add-in runs through LocalDummyWinPre once it has set the
-    /// fields: shows the note ID, the display name and the text of the note index (SY03900); closing the window closes
-    /// the form, so that GetNextFormNoteToOpen offers it again.</summary>
+    /// fields: shows the display name, the note ID and the text of the note index (SY03900); closing the window (its
+    /// Close button, for a desktop without a window manager) closes the form, so that GetNextFormNoteToOpen offers it
+    /// again.</summary>
     static void NoteWindow(FormProxy form, FormNoteWindow window)
     {
         window.LocalDummyWinPre.Change += (sender, e) =>
@@ -79,7 +80,10 @@ public static class GpScripts
                 text.Text = Convert.ToString(command.ExecuteScalar());
             }
             note.Controls.Add(text);
-            note.Controls.Add(new Label { Dock = DockStyle.Top, Text = "Note ID: " + window.NoteId.Value });
+            note.Controls.Add(new Label { Dock = DockStyle.Top, Text = window.DisplayName.Value + ", Note ID: " + window.NoteId.Value });
+            var close = new Button { Text = "Close", Dock = DockStyle.Bottom };
+            close.Click += (s, args) => note.Close();
+            note.Controls.Add(close);
             note.FormClosed += (s, args) => form.Close();
             note.Show();
         };
