@@ -186,6 +186,17 @@ namespace Tests
         }
 
         [Fact]
+        public void FindWorkOrderShowsTheWorkOrderNumberFirstAndReturnsTheChosenOne()
+        {
+            using (var find = new ComponentSerialLotSelect.UserControls.UC_Find_WO())
+            {
+                DataGridView orders = find.Controls.OfType<DataGridView>().Single();
+                Assert.Equal("Docnumbr WO-1001", orders.Columns[0].HeaderText + " " + orders[0, 0].FormattedValue);
+                Assert.Equal("WO-1001", find.FindReturnInfo.WorkOrderNumber);
+            }
+        }
+
+        [Fact]
         public void BinReturnWritesTheReturnFromWipAndIntoTheChosenBin()
         {
             GoTo("WO-1001");

@@ -106,7 +106,8 @@ namespace DevExpress.XtraGrid
         }
     }
 
-    // The in-place editor of a button item: one Button per visible EditorButton; a click raises ButtonClick.
+    // The in-place editor of a button item: one Button per visible EditorButton, lying where the cell paints its
+    // caption (each ends where the painted captions up to it end); a click raises ButtonClick.
     sealed class ButtonsEditingControl : FlowLayoutPanel, IDataGridViewEditingControl
     {
         public ButtonsEditingControl() { WrapContents = false; Padding = Padding.Empty; }
@@ -114,9 +115,15 @@ namespace DevExpress.XtraGrid
         internal void Fill(RepositoryItemButtonEdit item, ColumnView view)
         {
             Controls.Clear();
+            string painted = "";
+            int left = 0;
             foreach (EditorButton eb in item.Buttons.Where(b => b.Visible))
             {
-                var button = new Button { Text = eb.Caption, Image = eb.Image, Enabled = eb.Enabled, Margin = Padding.Empty, AutoSize = true };
+                painted += eb.Caption;
+                int right = TextRenderer.MeasureText(painted, view.GridControl.Font, Size.Empty, TextFormatFlags.NoPadding).Width;
+                painted += " ";
+                var button = new Button { Text = eb.Caption, Image = eb.Image, Enabled = eb.Enabled, Margin = Padding.Empty, Width = right - left };
+                left = right;
                 button.Click += (s, e) => view.PressButton(eb);
                 Controls.Add(button);
             }

@@ -20,18 +20,24 @@ namespace Infragistics.Win.UltraWinGrid
         internal readonly UltraGrid Grid;
         internal UltraGridLayout(UltraGrid grid) { Grid = grid; Bands = new BandsCollection(this); }
         public BandsCollection Bands { get; }
+        public BandsCollection BandsSerializer => Bands;
     }
 
     public class BandsCollection
     {
+        readonly UltraGridLayout layout;
         readonly List<UltraGridBand> bands = new List<UltraGridBand>();
-        internal BandsCollection(UltraGridLayout layout) { bands.Add(new UltraGridBand(layout)); }
+        internal BandsCollection(UltraGridLayout layout) { this.layout = layout; bands.Add(new UltraGridBand(layout)); }
         public UltraGridBand this[int index] => bands[index];
+
+        // A band laid out in the designer takes the place of band 0; the schema fills in its columns.
+        public void Add(UltraGridBand band) { band.Layout = layout; bands[0] = band; }
     }
 
     public class UltraGridBand
     {
-        internal readonly UltraGridLayout Layout;
+        internal UltraGridLayout Layout;
+        public UltraGridBand(string key, int parentIndex) : this(null) { }
         internal UltraGridBand(UltraGridLayout layout) { Layout = layout; Columns = new ColumnsCollection(this); SortedColumns = new SortedColumnsCollection(this); }
         public ColumnsCollection Columns { get; }
         public SortedColumnsCollection SortedColumns { get; }
@@ -41,6 +47,7 @@ namespace Infragistics.Win.UltraWinGrid
     {
         readonly UltraGridBand band;
         readonly List<UltraGridColumn> list = new List<UltraGridColumn>();
+        readonly Dictionary<string, UltraGridColumn> known = new Dictionary<string, UltraGridColumn>(StringComparer.OrdinalIgnoreCase);
         internal ColumnsCollection(UltraGridBand band) { this.band = band; }
 
         public UltraGridColumn this[string key] => Find(key) ?? throw new ArgumentException("Key not found: " + key, nameof(key));
@@ -49,19 +56,25 @@ namespace Infragistics.Win.UltraWinGrid
 
         internal UltraGridColumn Find(string key) => list.FirstOrDefault(c => string.Equals(c.Key, key, StringComparison.OrdinalIgnoreCase));
 
+        public void AddRange(object[] columns) { foreach (UltraGridColumn c in columns) { c.Band = band; known[c.Key] = c; } }
+
         // Makes the columns match the schema (list-valued properties are child bands, not columns), keeping the settings
-        // of columns whose key survives; true if the keys changed.
+        // of every column it has known and putting those with a VisiblePosition there; true if the keys changed.
         internal bool Sync(PropertyDescriptorCollection props)
         {
             var old = list.Select(c => c.Key).ToList();
-            var keep = list.ToDictionary(c => c.Key, StringComparer.OrdinalIgnoreCase);
             list.Clear();
             foreach (PropertyDescriptor p in props)
             {
                 if (typeof(IList).IsAssignableFrom(p.PropertyType)) continue;
-                if (!keep.TryGetValue(p.Name, out UltraGridColumn col)) col = new UltraGridColumn(band, p.Name);
+                if (!known.TryGetValue(p.Name, out UltraGridColumn col)) known[p.Name] = col = new UltraGridColumn(band, p.Name);
                 col.Prop = p;
                 list.Add(col);
+            }
+            foreach (UltraGridColumn col in list.Where(c => c.Header.VisiblePosition >= 0).OrderBy(c => c.Header.VisiblePosition).ToList())
+            {
+                list.Remove(col);
+                list.Insert(Math.Min(col.Header.VisiblePosition, list.Count), col);
             }
             return !old.SequenceEqual(list.Select(c => c.Key));
         }
@@ -86,15 +99,18 @@ namespace Infragistics.Win.UltraWinGrid
     public class HeaderBase
     {
         public string Caption { get; set; }
+        /// <summary>The column's place among the band's columns; -1 leaves it where the schema puts it.</summary>
+        public int VisiblePosition { get; set; } = -1;
     }
 
     public class UltraGridColumn
     {
         internal PropertyDescriptor Prop;
         bool hidden;
+        public UltraGridColumn(string key) : this(null, key) { }
         internal UltraGridColumn(UltraGridBand band, string key) { Band = band; Key = key; Header = new HeaderBase { Caption = key }; }
 
-        public UltraGridBand Band { get; }
+        public UltraGridBand Band { get; internal set; }
         public string Key { get; }
         public HeaderBase Header { get; }
         public ColumnStyle Style { get; set; }

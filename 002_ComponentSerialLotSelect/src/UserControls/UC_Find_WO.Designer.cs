@@ -11,6 +11,8 @@ namespace ComponentSerialLotSelect.UserControls
         private void InitializeComponent()
         {
             this.components = new System.ComponentModel.Container();
+            Infragistics.Win.UltraWinGrid.UltraGridBand ultraGridBand1 = new Infragistics.Win.UltraWinGrid.UltraGridBand("", -1);
+            Infragistics.Win.UltraWinGrid.UltraGridColumn ultraGridColumn1 = new Infragistics.Win.UltraWinGrid.UltraGridColumn("Docnumbr");
             this.mBOM50200ug = new Infragistics.Win.UltraWinGrid.UltraGrid();
             this.mBOM50200bs = new System.Windows.Forms.BindingSource(this.components);
             this.button1 = new System.Windows.Forms.Button();
@@ -25,6 +27,10 @@ namespace ComponentSerialLotSelect.UserControls
             | System.Windows.Forms.AnchorStyles.Left) 
             | System.Windows.Forms.AnchorStyles.Right)));
             this.mBOM50200ug.DataSource = this.mBOM50200bs;
+            ultraGridColumn1.Header.VisiblePosition = 0;
+            ultraGridBand1.Columns.AddRange(new object[] {
+            ultraGridColumn1});
+            this.mBOM50200ug.DisplayLayout.BandsSerializer.Add(ultraGridBand1);
             this.mBOM50200ug.Location = new System.Drawing.Point(12, 12);
             this.mBOM50200ug.Name = "mBOM50200ug";
             this.mBOM50200ug.Size = new System.Drawing.Size(560, 300);
