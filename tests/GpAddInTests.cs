@@ -209,5 +209,19 @@ namespace Tests
             Assert.Equal("MAIN SHELF-A 2.00000,WIP WIP-1 2.00000", Db("SELECT string_agg(LOCNCODE || ' ' || BIN || ' ' || QUANTITY, ',' ORDER BY LOCNCODE) FROM BOM50255 WHERE Work_Order_Number = 'WO-1001'"));
             Assert.Equal("2.00000", Db("SELECT HZ_Qty_To_Return FROM BOM50272 WHERE CMPTITNM = 'CMP-BOLT'"));
         }
+
+        [Fact]
+        public void ReturnTabShowsTheBinOfTheLocationTheTransferTabMovedTheLineTo()
+        {
+            Db("UPDATE IV40700 SET MORECEIPTBIN = 'DOCK' WHERE LOCNCODE = 'EAST'; INSERT INTO IV40701 (LOCNCODE, BIN) VALUES ('EAST', 'DOCK')");
+            GoTo("WO-1001");
+            Form.tabControl.SelectedIndex = 1;
+            Form.tabControl.SelectedIndex = 0;
+
+            Type(Form.ucTransfer.mBOM50206UG, "StartingLocation", 0, "EAST");
+            Form.tabControl.SelectedIndex = 1;
+
+            Assert.Equal("DOCK", Cells(Form.ucBinsReturns.gridView1.GridControl, 0, "Bin"));
+        }
     }
 }

@@ -44,7 +44,8 @@ namespace ComponentSerialLotSelect
 
         /// <summary>
         /// Both grids show the same BOM50206 entities, and each marks the line it activates with its transfer type, so
-        /// the current line of the tab the user works in gets that tab's type back.
+        /// the current line of the tab the user works in gets that tab's type back. The Return tab's bin return is loaded
+        /// again, as the Transfer tab may have moved the line (its starting location) since.
         /// </summary>
         private void tabControl_SelectedIndexChanged(object sender, EventArgs e)
         {
@@ -52,6 +53,10 @@ namespace ComponentSerialLotSelect
             if (line != null)
             {
                 line.deriv_TransferType = tabControl.SelectedTab == tabTransfer ? TransferType.QtyToTransfer : TransferType.QtyToReturn;
+            }
+            if (tabControl.SelectedTab == tabReturn)
+            {
+                ucReturns_CurrentChanged(sender, e);
             }
         }
 
