@@ -4,6 +4,7 @@ using System.Linq;
 using System.Windows.Forms;
 using IdeaBlade.Persistence;
 using IdeaBlade.Persistence.Rdb;
+using Entity_Layer = ComponentSerialLotSelect;
 
 namespace ComponentSerialLotSelect.UserControls
 {
@@ -41,7 +42,7 @@ namespace ComponentSerialLotSelect.UserControls
         /// GetQtySelected fills this field. UpdateSelectedQty declares a local of the same name,
         /// which leaves the field untouched.
         /// </summary>
-        EntityList<BOM50255> mBOM50255 = new EntityList<BOM50255>();
+        EntityList<Entity_Layer.BOM50255> mBOM50255 = new EntityList<Entity_Layer.BOM50255>();
         string mworkordernumber;
         int mworkordersequence;
         string mcomponentitemnumber;
@@ -119,7 +120,7 @@ namespace ComponentSerialLotSelect.UserControls
         }
         private decimal GetQtySelected(string ItemNumber, string WorkOrderNumber, ref string mFirstBin)
         {
-            RdbQuery mQuery = new RdbQuery(typeof(BOM50255));
+            RdbQuery mQuery = new RdbQuery(typeof(Entity_Layer.BOM50255));
             mQuery.QueryStrategy = QueryStrategy.DataSourceOnly;
             // Item and work order are trimmed here, but the location is matched as stored. Only
             // the first matching record is used, and the bin is changed only when a record is
@@ -127,7 +128,7 @@ namespace ComponentSerialLotSelect.UserControls
             mQuery.AddClause(BOM50255DataRow.ItemnmbrEntityColumn, EntityQueryOp.EQ, ItemNumber.Trim());
             mQuery.AddClause(BOM50255DataRow.WorkOrderNumberEntityColumn, EntityQueryOp.EQ, WorkOrderNumber.Trim());
             mQuery.AddClause(BOM50255DataRow.LocncodeEntityColumn, EntityQueryOp.EQ, mtransfertolocation);
-            mBOM50255.ReplaceRange(GlobalPersistenceManager.mPersMgr_Global.GetEntities<BOM50255>(mQuery));
+            mBOM50255.ReplaceRange(GlobalPersistenceManager.mPersMgr_Global.GetEntities<Entity_Layer.BOM50255>(mQuery));
 
             decimal QtyReturned;
             if (mBOM50255.Count != 0)
@@ -182,19 +183,19 @@ namespace ComponentSerialLotSelect.UserControls
         /// </summary>
         private void UpdateSelectedQty(decimal mNewValue, string mToBin)
         {
-            EntityList<BOM50206> mBOM50206 = new EntityList<BOM50206>();
+            EntityList<Entity_Layer.BOM50206> mBOM50206 = new EntityList<Entity_Layer.BOM50206>();
 
             // Find this BOM50206 Record
             mBOM50206 = ReturnBOM50206Records();
 
-            EntityList<BOM50255> mBOM50255 = new EntityList<BOM50255>();
+            EntityList<Entity_Layer.BOM50255> mBOM50255 = new EntityList<Entity_Layer.BOM50255>();
             // Get the BOM50255 Records for the Location being Left
             mBOM50255 = Get255Records(mBOM50206[0].LocationOfItemCurrently);
             // Save New Location Qty Back To Database
             CreateFromLocationRecord(mNewValue, mBOM50206, mBOM50255);
 
             // Get the BOM50255 Records for the Starting Location
-            mBOM50255 = new EntityList<BOM50255>();
+            mBOM50255 = new EntityList<Entity_Layer.BOM50255>();
             mBOM50255 = Get255Records(mBOM50206[0].StartingLocation);
             // Save New Location Qty Back To Database
             CreateToLocationRecord(mNewValue, mToBin, mBOM50206, mBOM50255);
@@ -207,11 +208,11 @@ namespace ComponentSerialLotSelect.UserControls
         /// The chosen bin is used only when a new record is created. For an existing record only
         /// Quantity changes, and its bin is left as it is.
         /// </summary>
-        private void CreateToLocationRecord(decimal mNewValue, string mToBin, EntityList<BOM50206> mBOM50206, EntityList<BOM50255> mBOM50255)
+        private void CreateToLocationRecord(decimal mNewValue, string mToBin, EntityList<Entity_Layer.BOM50206> mBOM50206, EntityList<Entity_Layer.BOM50255> mBOM50255)
         {
             if (mBOM50255.Count == 0)
             {
-                BOM50255 myentity = BOM50255.Create(GlobalPersistenceManager.mPersMgr_Global, mcomponentitemnumber, mBOM50206[0].StartingLocation, mToBin, mworkordernumber, mwofinishedgooditem, mworkordersequence, mcomponentsequencenumber, mNewValue, TransferTypeSimple.Return);
+                Entity_Layer.BOM50255 myentity = BOM50255.Create(GlobalPersistenceManager.mPersMgr_Global, mcomponentitemnumber, mBOM50206[0].StartingLocation, mToBin, mworkordernumber, mwofinishedgooditem, mworkordersequence, mcomponentsequencenumber, mNewValue, TransferTypeSimple.Return);
                 GlobalPersistenceManager.mPersMgr_Global.SaveChanges();
             }
             else
@@ -225,7 +226,7 @@ namespace ComponentSerialLotSelect.UserControls
         /// the item at the current site must exist, since its first entry is read without a count
         /// check.
         /// </summary>
-        private void CreateFromLocationRecord(decimal mNewValue, EntityList<BOM50206> mBOM50206, EntityList<BOM50255> mBOM50255)
+        private void CreateFromLocationRecord(decimal mNewValue, EntityList<Entity_Layer.BOM50206> mBOM50206, EntityList<Entity_Layer.BOM50255> mBOM50255)
         {
             EntityList<IV00102> mIV00102 = new EntityList<IV00102>();
             RdbQuery mQuery = new RdbQuery(typeof(IV00102));
@@ -248,7 +249,7 @@ namespace ComponentSerialLotSelect.UserControls
 
             if (mBOM50255.Count == 0)
             {
-                BOM50255 myentity = BOM50255.Create(GlobalPersistenceManager.mPersMgr_Global, mcomponentitemnumber, mBOM50206[0].LocationOfItemCurrently, mFromBin, mworkordernumber, mwofinishedgooditem, mworkordersequence, mcomponentsequencenumber, mNewValue, TransferTypeSimple.Return);
+                Entity_Layer.BOM50255 myentity = BOM50255.Create(GlobalPersistenceManager.mPersMgr_Global, mcomponentitemnumber, mBOM50206[0].LocationOfItemCurrently, mFromBin, mworkordernumber, mwofinishedgooditem, mworkordersequence, mcomponentsequencenumber, mNewValue, TransferTypeSimple.Return);
                 GlobalPersistenceManager.mPersMgr_Global.SaveChanges();
             }
             else
@@ -261,7 +262,7 @@ namespace ComponentSerialLotSelect.UserControls
         /// Matches on item, component sequence, work order, site and finished-good item. Work order
         /// sequence is not among the filters.
         /// </summary>
-        private EntityList<BOM50255> Get255Records(string mLocation)
+        private EntityList<Entity_Layer.BOM50255> Get255Records(string mLocation)
         {
             RdbQuery mQuery = new RdbQuery(typeof(BOM50255));
             mQuery.QueryStrategy = QueryStrategy.DataSourceOnly;
@@ -271,7 +272,7 @@ namespace ComponentSerialLotSelect.UserControls
             mQuery.AddClause(BOM50255DataRow.LocncodeEntityColumn, EntityQueryOp.EQ, mLocation);
             mQuery.AddClause(BOM50255DataRow.IprntEntityColumn, EntityQueryOp.EQ, mwofinishedgooditem);
             EntityList<BOM50255> mBOM50255 = new EntityList<BOM50255>();
-            mBOM50255.ReplaceRange(GlobalPersistenceManager.mPersMgr_Global.GetEntities<BOM50255>(mQuery));
+            mBOM50255.ReplaceRange(GlobalPersistenceManager.mPersMgr_Global.GetEntities<Entity_Layer.BOM50255>(mQuery));
             return mBOM50255;
         }
         private void GetWIPQtyEachValue()
@@ -300,7 +301,7 @@ namespace ComponentSerialLotSelect.UserControls
             DataTable mBins = new DataTable("mBins");
             mBins.Columns.Add("Bin", typeof(String));
 
-            EntityList<BOM50206> mBOM50206 = ReturnBOM50206Records();
+            EntityList<Entity_Layer.BOM50206> mBOM50206 = ReturnBOM50206Records();
 
             DataRow row;
             EntityList<IV40701> mBin50255 = new EntityList<IV40701>();
@@ -320,7 +321,7 @@ namespace ComponentSerialLotSelect.UserControls
         /// <summary>
         /// All five keys are matched as passed, without trimming.
         /// </summary>
-        private EntityList<BOM50206> ReturnBOM50206Records()
+        private EntityList<Entity_Layer.BOM50206> ReturnBOM50206Records()
         {
             EntityList<BOM50206> mBOM50206 = new EntityList<BOM50206>();
             RdbQuery mQuery = new RdbQuery(typeof(BOM50206));
@@ -506,7 +507,7 @@ namespace ComponentSerialLotSelect.UserControls
                     mBOM50255.ReplaceRange(GlobalPersistenceManager.mPersMgr_Global.GetEntities<BOM50255>(mQuery));
                     if (mBOM50255.Count == 0)
                     {
-                        BOM50255 myentity = BOM50255.Create(GlobalPersistenceManager.mPersMgr_Global, mcomponentitemnumber, mLocationCode, mBin, mworkordernumber, mwofinishedgooditem, mworkordersequence, mcomponentsequencenumber, mQtyReturned, TransferTypeSimple.Return);
+                        Entity_Layer.BOM50255 myentity = BOM50255.Create(GlobalPersistenceManager.mPersMgr_Global, mcomponentitemnumber, mLocationCode, mBin, mworkordernumber, mwofinishedgooditem, mworkordersequence, mcomponentsequencenumber, mQtyReturned, TransferTypeSimple.Return);
                     }
                     else
                     {
