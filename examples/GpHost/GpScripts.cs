@@ -22,6 +22,7 @@ public static class GpScripts
         NoteWindow(Dynamics.Forms.FormNote5, Dynamics.Forms.FormNote5.FormNote5);
     }
 
+    /// <summary>An open connection to the company database the add-in wrote to the registry at the company switch.</summary>
     static SqlConnection Company()
     {
         using (RegistryKey key = Registry.CurrentUser.OpenSubKey(@"SOFTWARE\HORIZONS\SoftwareKey"))
