@@ -89,7 +89,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             arguments[1] = Table.ToArgument(IvMrpVendorAddon);
             arguments[2] = base.PrimitiveToArgument<string>(Cpnt);
             arguments[3] = base.PrimitiveToArgument<string>(SVendId);
-            base.WrappedScript.Invoke(arguments, InvokeOptions.None);
+            this.WrappedScript.Invoke(arguments, InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
