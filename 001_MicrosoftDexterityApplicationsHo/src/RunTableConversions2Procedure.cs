@@ -83,7 +83,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             // Even with no parameters, the call still passes an empty argument array rather than
             // null.
             Argument[] arguments = new Argument[0];
-            base.WrappedScript.Invoke(arguments, InvokeOptions.None);
+            this.WrappedScript.Invoke(arguments, InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
