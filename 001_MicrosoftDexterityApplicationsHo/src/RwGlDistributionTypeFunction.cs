@@ -124,6 +124,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             __arguments[0] = PrimitiveToArgument(DistType);
             __arguments[1] = PrimitiveToArgument(ItemTypeStr);
             this.WrappedScript.Invoke(__arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
+            if ((null == DistType))
+            {
+                return ((string)(__arguments[0].Value));
+            }
             if ((false == DistType.IsAnchored))
             {
                 DistType.Value = ((string)(__arguments[0].Value));
