@@ -508,16 +508,16 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             WrappedScript.Invoke(args);
             // The out values are copied back only for fields that are not anchored; an anchored
             // field keeps whatever value it already has rather than taking the script's result.
-            if (!CanEditFinals.IsAnchored) {
+            if (CanEditFinals != null && !CanEditFinals.IsAnchored) {
                 CanEditFinals.Value = ((bool)(args[7].Value));
             }
-            if (!CanEditCpnts.IsAnchored) {
+            if (CanEditCpnts != null && !CanEditCpnts.IsAnchored) {
                 CanEditCpnts.Value = ((bool)(args[6].Value));
             }
-            if (!CanTransWip.IsAnchored) {
+            if (CanTransWip != null && !CanTransWip.IsAnchored) {
                 CanTransWip.Value = ((bool)(args[5].Value));
             }
-            if (!CanUnlock.IsAnchored) {
+            if (CanUnlock != null && !CanUnlock.IsAnchored) {
                 CanUnlock.Value = ((bool)(args[4].Value));
             }
             if (!_CanDo.IsAnchored) {
