@@ -93,6 +93,7 @@ namespace ComponentSerialLotSelect
                 }
                 catch
                 {
+                    throw;
                 }
             }
         }
