@@ -272,12 +272,14 @@ namespace Tests.SerialLotSelect
         public void QtyToTransferRaisesIssueTotalAndQauAndRecordsTheCurrentQuantity()
         {
             CompanyDatabase.Db("INSERT INTO BOM50206 (DOCNUMBR, Document_Sequence_Number, SEQNUMBR, CMPTITNM, IPRNT, Starting_Location, QTY_Transferred, QTY_To_Issue_Total, QAU) VALUES ('WO-QT', 1, 1, 'CMP-QT', 'FG', 'MAIN', 2, 5, 5);" +
-                "INSERT INTO BOM50201 (DOCNUMBR, CMPTITNM, LOCNCODE) VALUES ('WO-QT', 'CMP-QT', 'MAIN')");
+                "INSERT INTO BOM50201 (DOCNUMBR, CMPTITNM, LOCNCODE) VALUES ('WO-QT', 'CMP-QT', 'MAIN');" +
+                // The same component on the order's line with WIP sequence 2 keeps its own current-quantity row.
+                "INSERT INTO BOM50227 (CMPTITNM, DOCNUMBR, IPRNT, WIPSeq_QtyUM, Location_of_Item_Currently, Current_Qty, QAU) VALUES ('CMP-QT', 'WO-QT', 'FG', 2, 'MAIN', 9, 0)");
 
             Line("WO-QT").QTYToTransfer = 6;
 
             Assert.Equal("6.00000 6.00000 8.00000 8.00000", CompanyDatabase.Db("SELECT QTY_To_Transfer || ' ' || QTY_To_Issue || ' ' || QTY_To_Issue_Total || ' ' || QAU FROM BOM50206 WHERE DOCNUMBR = 'WO-QT'"));
-            Assert.Equal("MAIN 6.00000 8.00000", CompanyDatabase.Db("SELECT Location_of_Item_Currently || ' ' || Current_Qty || ' ' || QAU FROM BOM50227 WHERE DOCNUMBR = 'WO-QT'"));
+            Assert.Equal("1 MAIN 6.00000 8.00000,2 MAIN 9.00000 0.00000", CompanyDatabase.Db("SELECT string_agg(WIPSeq_QtyUM || ' ' || Location_of_Item_Currently || ' ' || Current_Qty || ' ' || QAU, ',' ORDER BY WIPSeq_QtyUM) FROM BOM50227 WHERE DOCNUMBR = 'WO-QT'"));
         }
     }
 }

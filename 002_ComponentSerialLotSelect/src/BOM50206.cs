@@ -205,6 +205,7 @@ namespace ComponentSerialLotSelect
             qBOM50227Query.AddClause(BOM50227DataRow.DocnumbrEntityColumn, EntityQueryOp.EQ, Docnumbr);
             qBOM50227Query.AddClause(BOM50227DataRow.CmptitnmEntityColumn, EntityQueryOp.EQ, Cmptitnm);
             qBOM50227Query.AddClause(BOM50227DataRow.IprntEntityColumn, EntityQueryOp.EQ, Iprnt);
+            qBOM50227Query.AddClause(BOM50227DataRow.ComponentWIPSeqEntityColumn, EntityQueryOp.EQ, ComponentWIPSeq);
             qBOM50227Query.AddClause(BOM50227DataRow.LocationOfItemCurrentlyEntityColumn, EntityQueryOp.EQ, StartingLocation);
  
             qBOM50227.ReplaceRange(PersistenceManager.GetEntities<BOM50227>(qBOM50227Query));
