@@ -159,6 +159,18 @@ namespace Tests.SerialLotSelect
     }
 
     [Collection("Company database")]
+    public class BOM50272LogicTests
+    {
+        [Fact]
+        public void AReturnOnALineWithoutATotalRowIsPendingAndNotYetReturned()
+        {
+            BOM50272_Logic.AddModify_Record_BOM50272(CompanyDatabase.Manager(), "CMP-RT", "WO-RT", 1, "FG", 3m, 0, TransferType.QtyToReturn);
+
+            Assert.Equal("0.00000 3.00000 0.00000", CompanyDatabase.Db("SELECT QTY_To_Transfer || ' ' || HZ_Qty_To_Return || ' ' || QTYRTRND FROM BOM50272 WHERE DOCNUMBR = 'WO-RT'"));
+        }
+    }
+
+    [Collection("Company database")]
     public class GetWOTransferNumbersTests
     {
         static ErrorType SelectByWorkOrder(string workOrder, out decimal newQty)

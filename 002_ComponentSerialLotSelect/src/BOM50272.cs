@@ -61,7 +61,7 @@ namespace ComponentSerialLotSelect
             }
             entity.HZQtyToReturn = QtyToReturn;
             entity.QTYTransferred = QtyTransferred;
-            entity.Qtyrtrnd = QtyToReturn;
+            entity.Qtyrtrnd = QtyReturned;
             // The time of day is stored on the fixed date 1900-01-01, with the calendar date kept
             // separately in Modifdt. Convert.ToDateTime parses this string with the current
             // culture.
