@@ -286,9 +286,8 @@ namespace ComponentSerialLotSelect
                     mErrorMessage = "Return Qty cannot be greater than " + mSerlQty.ToString();
                     return;
                 }
-                // This limit ignores pending returns, while the message shows the limit less
-                // pending returns.
-                if (mNewQty > mLineReturns)
+                // This limit is the returnable amount less pending returns, as the message shows.
+                if (mNewQty > mLineReturns - mPendingReturns)
                 {
                     mError = true;
                     mErrorMessage = "Return Qty cannot be greater than " + (mLineReturns - mPendingReturns).ToString();
@@ -304,12 +303,12 @@ namespace ComponentSerialLotSelect
                     mErrorMessage = "Qty Used cannot be greater than the line quantity of " + mSerlQty.ToString();
                     return;
                 }
-                // The used quantity is held to the returnable amount after pending returns, but
-                // the message reports the amount before them.
+                // The used quantity is held to the returnable amount after pending returns, as
+                // the message shows.
                 if (mNewQty > mLineReturns - mPendingReturns)
                 {
                     mError = true;
-                    mErrorMessage = "Qty Used cannot be greater than " + mLineReturns.ToString();
+                    mErrorMessage = "Qty Used cannot be greater than " + (mLineReturns - mPendingReturns).ToString();
                     return;
                 }
             }
