@@ -87,9 +87,9 @@ namespace ComponentSerialLotSelect
             qry.AddClause(IV00102DataRow.LocncodeEntityColumn, EntityQueryOp.EQ, StartingLocation);
             mItemLocation.ReplaceRange(mPersmgr.GetEntities<IV00102>(qry));
 
-            // The item must already have a record at the starting location; with none, indexing
-            // the empty list throws.
-            string returnValue = mItemLocation[0].Materialissuebin;
+            // With no record for the item at the starting location, the item-level bin is taken
+            // as blank.
+            string returnValue = mItemLocation.Count == 0 ? "" : mItemLocation[0].Materialissuebin;
 
             // A blank item-level issue bin falls back to the location's issue bin; if the location
             // has no row, the blank value is returned.
