@@ -247,9 +247,9 @@ namespace ComponentSerialLotSelect.UserControls
 				return;
 			}
 
-			// Once any serial or lot number is selected for the current location, every cell edit
-			// on a tracked row is cancelled, not only location edits.
-			if (mBOM50206.GetBOM50255s(mBOM50206.LocationOfItemCurrently) != 0)
+			// Once any serial or lot number is selected for the current location, location edits
+			// on a tracked row are cancelled.
+			if (e.Cell.Column.ToString() == "StartingLocation" && mBOM50206.GetBOM50255s(mBOM50206.LocationOfItemCurrently) != 0)
 			{
 				MessageBox.Show("Cannot change the location as serial/lot numbers have been selected", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Hand);
 				e.Cancel = true;
