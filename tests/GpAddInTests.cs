@@ -168,6 +168,25 @@ namespace Tests
         }
 
         [Fact]
+        public void ASerialWithAttributesStaysListedOnceThisWorkOrderSelectedIt()
+        {
+            Db("INSERT INTO IV00101 (ITEMNMBR, ITMTRKOP, DECPLQTY) VALUES ('CMP-SN', 2, 1);" +
+                "INSERT INTO IV00200 (ITEMNMBR, LOCNCODE, DATERECD, DTSEQNUM, SERLNMBR, FGDITMNM, FGSERNBR, VNDRNMBR, CMPFINGD, SERLNSLD, QTYTYPE, BIN) VALUES ('CMP-SN', 'MAIN', '2024-03-01', 1, 'SN-1', '', '', '', '', 0, 1, 'SHELF-A');" +
+                "INSERT INTO HQMS_SerialLotAttrib (SerialLotAttribID, ItemID, SerialLotNumber, Label, Value, DataTypeSID, SortOrder) VALUES (9101, 'CMP-SN', 'SN-1', 'Viscosity', 900, 1, 1);" +
+                "INSERT INTO BOM50206 (DOCNUMBR, Document_Sequence_Number, SEQNUMBR, CMPNTSEQ, IPRNT, CMPTITNM, DECPLQTY, CMPITQTY, QTY_Each, QAU, QTY_To_Issue_Total, QTY_Transferred, QTY_To_Transfer, Starting_Location, Location_of_Item_Currently) VALUES ('WO-1001', 1, 3, 3, 'FG-100', 'CMP-SN', 1, 1, 1, 1, 0, 0, 0, 'MAIN', 'MAIN')");
+            GoTo("WO-1001");
+            DataGridView lines = Form.ucTransfer.mBOM50206UG, serials = Form.ucLotAttributes.gridView1.GridControl;
+            lines.CurrentCell = lines["Cmptitnm", 2];
+
+            Type(serials, "colQtySelected", 0, "1");
+            lines.CurrentCell = lines["Cmptitnm", 0];
+            lines.CurrentCell = lines["Cmptitnm", 2];
+
+            Assert.Equal("1", Db("SELECT SERLNSLD FROM IV00200 WHERE SERLNMBR = 'SN-1'"));
+            Assert.Equal("SN-1 1 900.00000", Cells(serials, 0, "colSerialLotNumber", "colQtySelected", "colViscosity"));
+        }
+
+        [Fact]
         public void NoteShowsTheSelectionsNoteAndClosingItFreesItsNoteForm()
         {
             GoTo("WO-1001");

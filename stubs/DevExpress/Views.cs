@@ -103,7 +103,13 @@ namespace DevExpress.XtraGrid.Views.Base
 
         object FocusedItem => FocusedRowHandle >= 0 ? items[FocusedRowHandle] : null;
 
-        public DataRow GetFocusedDataRow() => (FocusedItem as DataRowView)?.Row ?? FocusedItem as DataRow;
+        public DataRow GetFocusedDataRow() => GetDataRow(FocusedRowHandle);
+
+        public DataRow GetDataRow(int rowHandle)
+        {
+            object item = rowHandle >= 0 && rowHandle < items.Count ? items[rowHandle] : null;
+            return (item as DataRowView)?.Row ?? item as DataRow;
+        }
 
         public void SetFocusedRowCellValue(string fieldName, object value)
         {
@@ -128,7 +134,7 @@ namespace DevExpress.XtraGrid.Views.Base
 
         public void CloseEditor() { if (GridControl?.IsCurrentCellInEditMode == true) GridControl.EndEdit(); }
 
-        internal virtual RepositoryItem EditorFor(GridColumn column) => column.ColumnEdit ?? PlainEdit;
+        internal virtual RepositoryItem EditorFor(GridColumn column, int rowHandle) => column.ColumnEdit ?? PlainEdit;
 
         internal GridColumn ColumnAt(int x) => GridControl != null && x >= 0 && x < GridControl.Columns.Count ? GridControl.Columns[x].Tag as GridColumn : null;
 
@@ -240,7 +246,7 @@ namespace DevExpress.XtraGrid.Views.Base
             GridColumn col = ColumnAt(e.ColumnIndex);
             if (col == null || e.RowIndex < 0 || e.RowIndex >= items.Count) return;
             object value = Prop(col.FieldName)?.GetValue(items[e.RowIndex]);
-            e.Value = EditorFor(col).Format(value is DBNull ? null : value);
+            e.Value = EditorFor(col, e.RowIndex).Format(value is DBNull ? null : value);
             e.FormattingApplied = true;
         }
 
@@ -253,7 +259,7 @@ namespace DevExpress.XtraGrid.Views.Base
             get
             {
                 GridColumn col = FocusedColumn;
-                RepositoryItem item = col == null || FocusedRowHandle < 0 ? null : EditorFor(col);
+                RepositoryItem item = col == null || FocusedRowHandle < 0 ? null : EditorFor(col, FocusedRowHandle);
                 return item is RepositoryItemLookUpEdit ? typeof(DataGridViewComboBoxEditingControl) : IsButtons(item) ? typeof(ButtonsEditingControl) : typeof(DataGridViewTextBoxEditingControl);
             }
         }
@@ -261,7 +267,7 @@ namespace DevExpress.XtraGrid.Views.Base
         internal void GridBeginEdit(DataGridViewCellCancelEventArgs e)
         {
             GridColumn col = ColumnAt(e.ColumnIndex);
-            editing = col == null || e.RowIndex >= items.Count ? null : EditorFor(col);
+            editing = col == null || e.RowIndex >= items.Count ? null : EditorFor(col, e.RowIndex);
             PropertyDescriptor p = Prop(col?.FieldName);
             if (editing == null || !col.OptionsColumn.AllowEdit || !col.OptionsColumn.AllowFocus
                 || !IsButtons(editing) && (col.OptionsColumn.ReadOnly || p == null || p.IsReadOnly))
@@ -332,7 +338,7 @@ namespace DevExpress.XtraGrid.Views.Base
             edited = false;
             GridColumn col = ColumnAt(x);
             PropertyDescriptor p = Prop(col?.FieldName);
-            RepositoryItem editor = editing ?? EditorFor(col);
+            RepositoryItem editor = editing ?? EditorFor(col, y);
             object item = items[y], current = p?.GetValue(item);
             if (!typed || p == null || !editor.TryParse(text, out object value) || Equals(ToType(value, p.PropertyType), current is DBNull ? null : current))
             {
@@ -371,7 +377,8 @@ namespace DevExpress.XtraGrid.Views.Grid
 
     public class CustomRowCellEditEventArgs : EventArgs
     {
-        public CustomRowCellEditEventArgs(GridColumn column, RepositoryItem repositoryItem) { Column = column; RepositoryItem = repositoryItem; }
+        public CustomRowCellEditEventArgs(int rowHandle, GridColumn column, RepositoryItem repositoryItem) { RowHandle = rowHandle; Column = column; RepositoryItem = repositoryItem; }
+        public int RowHandle { get; }
         public GridColumn Column { get; }
         public RepositoryItem RepositoryItem { get; set; }
     }
@@ -451,9 +458,9 @@ namespace DevExpress.XtraGrid.Views.Grid
             return r.Height <= 0 ? RowVisibleState.Hidden : r.Bottom > grid.DataBottom ? RowVisibleState.Partially : RowVisibleState.Visible;
         }
 
-        internal override RepositoryItem EditorFor(GridColumn column)
+        internal override RepositoryItem EditorFor(GridColumn column, int rowHandle)
         {
-            var e = new CustomRowCellEditEventArgs(column, column.ColumnEdit ?? PlainEdit);
+            var e = new CustomRowCellEditEventArgs(rowHandle, column, column.ColumnEdit ?? PlainEdit);
             CustomRowCellEdit?.Invoke(this, e);
             return e.RepositoryItem ?? PlainEdit;
         }

@@ -479,13 +479,15 @@ namespace ComponentSerialLotSelect.UserControls
 
         /// <summary>
         /// Called once per serial with every attribute record of that serial. The whole loop is
-        /// skipped for a serial whose Serlnsld is not 0.
+        /// skipped for a serial whose Serlnsld is not 0 unless this work order already has a
+        /// quantity selected from it.
         /// </summary>
         private void AddSerialAttributesToTable(IV00200 mIV00200_Entity, decimal mQtyToTransfer)
         {
             foreach (HQMS_SerialLotAttrib mHQMSLA in mHQMS_SerialLotAttribute)
             {
-                if (mIV00200_Entity.Serlnsld == 0)
+                if (mIV00200_Entity.Serlnsld == 0
+                    || mQtyToTransfer > 0)
                 {
                     // The column must exist before the label is used as an index on the row below.
                     // Otherwise setting dr[label] or NewRow[label] throws because the column is
@@ -1147,7 +1149,7 @@ namespace ComponentSerialLotSelect.UserControls
             {
                 // Check to see if any notes exist for this Lot/BIN/Location/ItemNumber combination
                 // if they are found to exist then we will change the button to indicate so.
-                DataRow dr = gridView1.GetFocusedDataRow();
+                DataRow dr = gridView1.GetDataRow(e.RowHandle);
 
                 if (dr != null)
                 {
