@@ -139,7 +139,7 @@ namespace RalleDor
 			set{databaseFlavor = value;}
 		}
 		/// <summary>
-		/// This always uses SQL authentication and ignores IntegratedSecurity and
+		/// This uses Windows authentication when IntegratedSecurity is set, and ignores
 		/// WorkingDatabaseName. The values are joined without escaping, so a ';' inside the
 		/// password or name would split the string into extra keys.
 		/// </summary>
@@ -147,6 +147,9 @@ namespace RalleDor
 		{
 			get
 			{
+				if (integratedSecurity)
+					return "Data Source=" + serverName + ";Initial Catalog=" +
+						databaseName + ";Integrated Security=SSPI";
 				return "Data Source=" + serverName +";Initial Catalog=" + 
 					databaseName + ";user id=" + userName + ";password=" + password;
 			}
