@@ -108,7 +108,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             arguments[16] = base.PrimitiveToArgument<bool>(AllApplied);
             // The script may overwrite argument values in place. That is why the outputs are read
             // back from the same array afterwards.
-            base.WrappedScript.Invoke(arguments, InvokeOptions.None);
+            this.WrappedScript.Invoke(arguments, InvokeOptions.None);
             // An anchored field is bound to a live dictionary field, so no copy-back is done for
             // it. Only a detached field gets the returned value.
             if ((AllApplied.IsAnchored != true)) {

@@ -118,7 +118,7 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary 
             arguments[8] = Table.ToArgument(HmsInvTrxHdr);
             // All parameters here are input or table references, so nothing is copied back after
             // the call.
-            base.WrappedScript.Invoke(arguments, InvokeOptions.None);
+            this.WrappedScript.Invoke(arguments, InvokeOptions.None);
         }
         
         public delegate void InvokeEventHandler(object sender, InvokeEventArgs e);
