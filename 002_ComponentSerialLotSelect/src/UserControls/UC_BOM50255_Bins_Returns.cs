@@ -222,9 +222,7 @@ namespace ComponentSerialLotSelect.UserControls
             }
         }
         /// <summary>
-        /// The from-site bin follows the same fallback as GetBinsForLocation. An IV00102 record for
-        /// the item at the current site must exist, since its first entry is read without a count
-        /// check.
+        /// The from-site bin follows the same fallback as GetBinsForLocation.
         /// </summary>
         private void CreateFromLocationRecord(decimal mNewValue, EntityList<Entity_Layer.BOM50206> mBOM50206, EntityList<Entity_Layer.BOM50255> mBOM50255)
         {
@@ -234,7 +232,7 @@ namespace ComponentSerialLotSelect.UserControls
             mQuery.AddClause(IV00102DataRow.LocncodeEntityColumn, EntityQueryOp.EQ, mBOM50206[0].LocationOfItemCurrently);
             mQuery.AddClause(IV00102DataRow.ItemnmbrEntityColumn, EntityQueryOp.EQ, mcomponentitemnumber);
             mIV00102.ReplaceRange(GlobalPersistenceManager.mPersMgr_Global.GetEntities<IV00102>(mQuery));
-            string mFromBin = mIV00102[0].Moreceiptbin.Trim();
+            string mFromBin = mIV00102.Count > 0 ? mIV00102[0].Moreceiptbin.Trim() : "";
 
             if (mFromBin == "")  // Still haven't found a default receiving bin, so use the inventory site default
             {
