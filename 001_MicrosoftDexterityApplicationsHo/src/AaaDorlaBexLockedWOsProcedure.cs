@@ -7,7 +7,6 @@ using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Shell;
-using SysFixup = System;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
@@ -19,56 +18,56 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         private System.Collections.Generic.Dictionary<string, string> userProperties;
         private string documentation;
 
-        [field: SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+        [field: System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
             add
             {
                 AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
-            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
             remove
             {
                 RemoveEventHandler(value);
             }
         }
 
-        [field: SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+        [field: System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
             add
             {
                 AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
-            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
             remove
             {
                 RemoveEventHandler(value);
             }
         }
 
-        [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
         private AaaDorlaBexLockedWOsProcedure()
         {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript
         {
-            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
             get
             {
                 return root.Dictionary.Procedures[@"AAA_DorlaBex_Locked_WOs"];
             }
         }
 
-        [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
-        [SysFixup.ComponentModel.EditorBrowsable(SysFixup.ComponentModel.EditorBrowsableState.Never)]
-        [SysFixup.CLSCompliant(false)]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [System.CLSCompliant(false)]
         public static AaaDorlaBexLockedWOsProcedure _Instance
         {
-            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
             get
             {
                 if ((null == instance))
@@ -79,10 +78,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             }
         }
 
-        [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
         public System.Collections.Generic.Dictionary<string, string> UserProperties
         {
-            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
             get
             {
                 if ((null == (userProperties)))
@@ -95,10 +94,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             }
         }
 
-        [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
         public string Documentation
         {
-            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
             get
             {
                 if ((null == (documentation)))
@@ -109,24 +108,24 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             }
         }
 
-        [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
         protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler)
         {
             InvokeEventHandler specificHandler = ((InvokeEventHandler)(handler));
             specificHandler(this, new InvokeEventArgs(args));
         }
 
-        [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
         public void Invoke()
         {
             Microsoft.Dexterity.Bridge.Argument[] __arguments = new Microsoft.Dexterity.Bridge.Argument[0];
             this.WrappedScript.Invoke(__arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
         }
 
-        [SysFixup.ComponentModel.EditorBrowsable(SysFixup.ComponentModel.EditorBrowsableState.Never)]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
         {
-            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
             internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : 
                     base(args)
             {

@@ -7,7 +7,6 @@ using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Shell;
-using SysFixup = System;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
@@ -19,56 +18,56 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         private System.Collections.Generic.Dictionary<string, string> userProperties;
         private string documentation;
 
-        [field: SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+        [field: System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
             add
             {
                 AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
-            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
             remove
             {
                 RemoveEventHandler(value);
             }
         }
 
-        [field: SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+        [field: System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
             add
             {
                 AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
-            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
             remove
             {
                 RemoveEventHandler(value);
             }
         }
 
-        [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
         private CompileUpdateMppFgCostProcedure()
         {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript
         {
-            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
             get
             {
                 return root.Dictionary.Procedures[@"Compile_Update_MPP_FG_Cost"];
             }
         }
 
-        [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
-        [SysFixup.ComponentModel.EditorBrowsable(SysFixup.ComponentModel.EditorBrowsableState.Never)]
-        [SysFixup.CLSCompliant(false)]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [System.CLSCompliant(false)]
         public static CompileUpdateMppFgCostProcedure _Instance
         {
-            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
             get
             {
                 if ((null == instance))
@@ -79,10 +78,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             }
         }
 
-        [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
         public System.Collections.Generic.Dictionary<string, string> UserProperties
         {
-            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
             get
             {
                 if ((null == (userProperties)))
@@ -95,10 +94,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             }
         }
 
-        [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
         public string Documentation
         {
-            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
             get
             {
                 if ((null == (documentation)))
@@ -109,14 +108,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             }
         }
 
-        [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
         protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler)
         {
             InvokeEventHandler specificHandler = ((InvokeEventHandler)(handler));
             specificHandler(this, new InvokeEventArgs(args));
         }
 
-        [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
         public void Invoke(IvProductionMstrTable IvProductionMstr)
         {
             Microsoft.Dexterity.Bridge.Argument[] __arguments = new Microsoft.Dexterity.Bridge.Argument[1];
@@ -124,23 +123,23 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             this.WrappedScript.Invoke(__arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
         }
 
-        [SysFixup.ComponentModel.EditorBrowsable(SysFixup.ComponentModel.EditorBrowsableState.Never)]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
         {
             private IvProductionMstrTable _IvProductionMstr;
 
-            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
             internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : 
                     base(args)
             {
                 _IvProductionMstr = IvProductionMstrTable._Instance.Clone(((Microsoft.Dexterity.Bridge.TableReferenceValue)(args[0].Value)));
             }
 
-            [SysFixup.ComponentModel.DisplayName("inParam1")]
-            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            [System.ComponentModel.DisplayName("inParam1")]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
             public virtual IvProductionMstrTable inParam1
             {
-                [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+                [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
                 get
                 {
                     return _IvProductionMstr;

@@ -7,7 +7,6 @@ using Microsoft.Dexterity.Applications;
 using Microsoft.Dexterity.Applications.DynamicsDictionary;
 using Microsoft.Dexterity.Bridge;
 using Microsoft.Dexterity.Shell;
-using SysFixup = System;
 
 namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
 {
@@ -19,56 +18,56 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
         private System.Collections.Generic.Dictionary<string, string> userProperties;
         private string documentation;
 
-        [field: SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+        [field: System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
         public event InvokeEventHandler InvokeBeforeOriginal
         {
-            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
             add
             {
                 AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.Before);
             }
-            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
             remove
             {
                 RemoveEventHandler(value);
             }
         }
 
-        [field: SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+        [field: System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
         public event InvokeEventHandler InvokeAfterOriginal
         {
-            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
             add
             {
                 AddEventHandler(value, Microsoft.Dexterity.Bridge.AttachType.After);
             }
-            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
             remove
             {
                 RemoveEventHandler(value);
             }
         }
 
-        [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
         private WoHoursMinutesProcedure()
         {
         }
 
         protected override Microsoft.Dexterity.Bridge.Script WrappedScript
         {
-            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
             get
             {
                 return root.Dictionary.Procedures[@"WO_Hours_Minutes"];
             }
         }
 
-        [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
-        [SysFixup.ComponentModel.EditorBrowsable(SysFixup.ComponentModel.EditorBrowsableState.Never)]
-        [SysFixup.CLSCompliant(false)]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
+        [System.CLSCompliant(false)]
         public static WoHoursMinutesProcedure _Instance
         {
-            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
             get
             {
                 if ((null == instance))
@@ -79,10 +78,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             }
         }
 
-        [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
         public System.Collections.Generic.Dictionary<string, string> UserProperties
         {
-            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
             get
             {
                 if ((null == (userProperties)))
@@ -95,10 +94,10 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             }
         }
 
-        [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
         public string Documentation
         {
-            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
             get
             {
                 if ((null == (documentation)))
@@ -109,14 +108,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             }
         }
 
-        [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
         protected override void FireInvokeEvent(Microsoft.Dexterity.Bridge.Argument[] args, System.Delegate handler)
         {
             InvokeEventHandler specificHandler = ((InvokeEventHandler)(handler));
             specificHandler(this, new InvokeEventArgs(args));
         }
 
-        [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+        [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
         public void Invoke(IvFinishedGoodsBomTable IvFinishedGoodsBom, IvProductionMstrTable IvProductionMstr, Microsoft.Dexterity.Bridge.FieldReadOnly<decimal> WoQty)
         {
             Microsoft.Dexterity.Bridge.Argument[] __arguments = new Microsoft.Dexterity.Bridge.Argument[3];
@@ -126,14 +125,14 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
             this.WrappedScript.Invoke(__arguments, Microsoft.Dexterity.Bridge.InvokeOptions.Default);
         }
 
-        [SysFixup.ComponentModel.EditorBrowsable(SysFixup.ComponentModel.EditorBrowsableState.Never)]
+        [System.ComponentModel.EditorBrowsable(System.ComponentModel.EditorBrowsableState.Never)]
         public class InvokeEventArgs : Microsoft.Dexterity.Bridge.ProcedureEventArgs
         {
             private IvFinishedGoodsBomTable _IvFinishedGoodsBom;
             private IvProductionMstrTable _IvProductionMstr;
             private decimal _WoQty;
 
-            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
             internal InvokeEventArgs(Microsoft.Dexterity.Bridge.Argument[] args) : 
                     base(args)
             {
@@ -142,33 +141,33 @@ namespace Microsoft.Dexterity.Applications.HorizonsManufacturingSuiteDictionary
                 _WoQty = ((decimal)(System.Convert.ChangeType(args[2].Value, typeof(decimal))));
             }
 
-            [SysFixup.ComponentModel.DisplayName("inParam1")]
-            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            [System.ComponentModel.DisplayName("inParam1")]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
             public virtual IvFinishedGoodsBomTable inParam1
             {
-                [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+                [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
                 get
                 {
                     return _IvFinishedGoodsBom;
                 }
             }
 
-            [SysFixup.ComponentModel.DisplayName("inoutParam2")]
-            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            [System.ComponentModel.DisplayName("inoutParam2")]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
             public virtual IvProductionMstrTable inoutParam2
             {
-                [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+                [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
                 get
                 {
                     return _IvProductionMstr;
                 }
             }
 
-            [SysFixup.ComponentModel.DisplayName("inParam3")]
-            [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+            [System.ComponentModel.DisplayName("inParam3")]
+            [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
             public virtual decimal inParam3
             {
-                [SysFixup.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
+                [System.CodeDom.Compiler.GeneratedCodeAttribute("Dex.Net", "5.4.5.2")]
                 get
                 {
                     return _WoQty;
