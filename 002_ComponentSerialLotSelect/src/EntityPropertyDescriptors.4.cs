@@ -1,6 +1,0 @@
-namespace ComponentSerialLotSelect
-{
-    public static partial class EntityPropertyDescriptors
-    {
-    }
-}
