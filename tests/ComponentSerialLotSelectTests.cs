@@ -53,6 +53,17 @@ namespace Tests.SerialLotSelect
         }
 
         [Fact]
+        public void CreateCountsTheNewRowInTheLinesTotalBesideItsSavedRows()
+        {
+            CompanyDatabase.Db("INSERT INTO BOM50255 (Work_Order_Number, SEQNUMBR, ITEMNMBR, IPRNT, WIP_Sequence_Number, LOCNCODE, BIN, QUANTITY) VALUES " +
+                "('WO-NEW', 1, 'CMP-NEW', 'FG', 1, 'MAIN', 'B1', 2)");
+
+            BOM50255.Create(CompanyDatabase.Manager(), "CMP-NEW", "MAIN", "B2", "WO-NEW", "FG", 1, 1, 3m, TransferTypeSimple.Return);
+
+            Assert.Equal("5.00000", CompanyDatabase.Db("SELECT HZ_Qty_To_Return FROM BOM50272 WHERE DOCNUMBR = 'WO-NEW'"));
+        }
+
+        [Fact]
         public void DeleteAllRemovesEveryLineOfTheWorkOrderOnly()
         {
             CompanyDatabase.Db("INSERT INTO BOM50255 (Work_Order_Number, SEQNUMBR, ITEMNMBR, IPRNT, WIP_Sequence_Number, LOCNCODE, BIN, QUANTITY) VALUES " +

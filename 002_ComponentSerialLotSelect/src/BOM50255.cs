@@ -55,9 +55,6 @@ namespace ComponentSerialLotSelect {
 				instance.WorkOrderSequence = mworkordersequence;
 				instance.ComponentWIPSeq = mcomponentsequencenumber;
 
-				// Setting Quantity saves changes and recalculates the component line's running
-				// total, so every key field must already be set above this line.
-				instance.Quantity = mNewValue;
 				instance.Qtyrtrnd = 0m;
 				instance.QTYTransferred = 0m;
 				instance.Creatddt = System.DateTime.Now.Date;
@@ -70,6 +67,9 @@ namespace ComponentSerialLotSelect {
 				// Entities created through constructors are added 
 				// to the Manager automatically.
 				instance.AddToManager();
+				// Setting Quantity saves changes and recalculates the component line's running
+				// total, so every key field must already be set above this line.
+				instance.Quantity = mNewValue;
 				// Return created row instance.
 				return instance;
 			}
